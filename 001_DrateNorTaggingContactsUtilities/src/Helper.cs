@@ -26,9 +26,8 @@ namespace DrateNor.TaggingContacts.Utilities
         }
         public static Version Version
         {
-            // Parses the assembly-qualified name of the running Application type to read its
-            // assembly version.
-            get { return new AssemblyName(Application.Current.GetType().AssemblyQualifiedName).Version; }
+            // Parses the full name of the running Application type's assembly to read its version.
+            get { return new AssemblyName(Application.Current.GetType().Assembly.FullName).Version; }
         }
 
         public static void DoAsync(Action action)

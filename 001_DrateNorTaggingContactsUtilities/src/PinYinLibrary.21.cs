@@ -1,5 +1,4 @@
 using System.IO.IsolatedStorage;
-using DrateNor.TaggingContacts.Resources.Languages;
 
 namespace DrateNor.TaggingContacts.Utilities
 {

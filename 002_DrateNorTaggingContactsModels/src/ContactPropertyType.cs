@@ -18,7 +18,7 @@ namespace DrateNor.TaggingContacts.Models
         /// <summary>
         /// Website.
         /// </summary>
-        WebSite,
+        Website,
 
         /// <summary>
         /// Company name.

@@ -50,7 +50,7 @@ namespace DrateNor.TaggingContacts.Utilities.Converters
                                 break;
                         }
                         break;
-                    case ContactPropertyType.EmailAddress:
+                    case ContactPropertyType.Email:
                         // Any e-mail sub-type this switch does not name falls back to the "other"
                         // label, so e-mail input never yields null here.
                         EmailAddressKind emailKind = (EmailAddressKind)v.SubType;

@@ -100,11 +100,11 @@ namespace DrateNor.TaggingContacts.Utilities.Converters
                         return Strings.JobTitle;
                     case ContactPropertyType.Birthday:
                         return Strings.Birthday;
-                    case ContactPropertyType.Child:
+                    case ContactPropertyType.Children:
                         return Strings.Children;
-                    case ContactPropertyType.Note:
+                    case ContactPropertyType.Notes:
                         return Strings.Notes;
-                    case ContactPropertyType.SignificantOther:
+                    case ContactPropertyType.SignificantOthers:
                         return Strings.SignificantOther;
                     default:
                         return null;

@@ -1,6 +1,8 @@
 // Stand-in for the Windows Phone 8 SDK: the one UI thread and its dispatcher.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 
 namespace System.Windows
@@ -46,7 +48,18 @@ namespace System.Windows.Threading
 
         public void BeginInvoke(Delegate d, params object[] args)
         {
-            BeginInvoke(() => d.DynamicInvoke(args));
+            BeginInvoke(() =>
+            {
+                try
+                {
+                    d.DynamicInvoke(args);
+                }
+                catch (TargetInvocationException e)
+                {
+                    // What the delegate threw reaches the pumping caller as it was thrown.
+                    ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
+            });
         }
 
         /// <summary>Makes the calling thread the UI thread, with a SynchronizationContext that posts here.</summary>

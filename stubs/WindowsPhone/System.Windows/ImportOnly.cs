@@ -28,13 +28,6 @@ namespace System.Windows.Resources
     }
 }
 
-namespace System.Windows.Controls.Primitives
-{
-    public class Selector
-    {
-    }
-}
-
 namespace Microsoft.Phone.Info
 {
     public static class DeviceStatus

@@ -1,0 +1,30 @@
+// Stand-in for the Windows Phone 8 SDK: a picture from a URI or from a stream's bytes.
+using System.IO;
+
+namespace System.Windows.Media.Imaging
+{
+    public sealed class BitmapImage : ImageSource
+    {
+        public BitmapImage()
+        {
+        }
+
+        public BitmapImage(Uri uriSource)
+        {
+            UriSource = uriSource;
+        }
+
+        public Uri UriSource { get; set; }
+
+        internal byte[] Bytes { get; private set; }
+
+        public void SetSource(Stream streamSource)
+        {
+            using (MemoryStream copy = new MemoryStream())
+            {
+                streamSource.CopyTo(copy);
+                Bytes = copy.ToArray();
+            }
+        }
+    }
+}

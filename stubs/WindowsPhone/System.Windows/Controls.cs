@@ -1,0 +1,322 @@
+// Stand-in for the Windows Phone 8 SDK: the plain controls and panels, and which property takes
+// an element's XAML content.
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Markup;
+using System.Windows.Media;
+
+namespace System.Windows.Markup
+{
+    /// <summary>The property that an element's XAML children or text go to.</summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    internal sealed class ContentPropertyAttribute : Attribute
+    {
+        public ContentPropertyAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+    }
+}
+
+namespace System.Windows.Controls
+{
+    public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
+
+    public sealed class TextChangedEventArgs : RoutedEventArgs
+    {
+    }
+
+    public class Control : FrameworkElement
+    {
+        /// <summary>The control that has the focus (a TextBox: the phone's keyboard is open).</summary>
+        internal static Control Focused { get; private set; }
+
+        public bool Focus()
+        {
+            if (Focused != this)
+            {
+                Control old = Focused;
+                Focused = this;
+                old?.RaiseFocus(false);
+                RaiseFocus(true);
+            }
+
+            return true;
+        }
+
+        internal static void ClearFocus()
+        {
+            Control old = Focused;
+            Focused = null;
+            old?.RaiseFocus(false);
+        }
+    }
+
+    [ContentProperty("Content")]
+    public class ContentControl : Control
+    {
+        private object content;
+
+        public object Content
+        {
+            get { return content; }
+
+            set
+            {
+                if (content is UIElement)
+                {
+                    Orphan((UIElement)content);
+                }
+
+                content = value;
+                if (value is UIElement)
+                {
+                    Adopt((UIElement)value);
+                }
+            }
+        }
+
+        internal override IEnumerable<UIElement> LogicalChildren
+        {
+            get { return content is UIElement ? new[] { (UIElement)content } : Enumerable.Empty<UIElement>(); }
+        }
+    }
+
+    [ContentProperty("Content")]
+    public class UserControl : Control
+    {
+        private UIElement content;
+
+        public UIElement Content
+        {
+            get { return content; }
+
+            set
+            {
+                Orphan(content);
+                content = value;
+                Adopt(value);
+            }
+        }
+
+        internal override IEnumerable<UIElement> LogicalChildren
+        {
+            get { return content != null ? new[] { content } : Enumerable.Empty<UIElement>(); }
+        }
+    }
+
+    public sealed class UIElementCollection : Collection<UIElement>
+    {
+        private readonly FrameworkElement owner;
+
+        internal UIElementCollection(FrameworkElement owner)
+        {
+            this.owner = owner;
+        }
+
+        protected override void InsertItem(int index, UIElement item)
+        {
+            base.InsertItem(index, item);
+            owner.Adopt(item);
+        }
+
+        protected override void SetItem(int index, UIElement item)
+        {
+            FrameworkElement.Orphan(this[index]);
+            base.SetItem(index, item);
+            owner.Adopt(item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            FrameworkElement.Orphan(this[index]);
+            base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (UIElement item in this)
+            {
+                FrameworkElement.Orphan(item);
+            }
+
+            base.ClearItems();
+        }
+    }
+
+    [ContentProperty("Children")]
+    public class Panel : FrameworkElement
+    {
+        public Panel()
+        {
+            Children = new UIElementCollection(this);
+        }
+
+        public UIElementCollection Children { get; }
+
+        internal override IEnumerable<UIElement> LogicalChildren
+        {
+            get { return Children; }
+        }
+    }
+
+    public class Grid : Panel
+    {
+    }
+
+    public class StackPanel : Panel
+    {
+    }
+
+    public class Canvas : Panel
+    {
+    }
+
+    [ContentProperty("Child")]
+    public class Border : FrameworkElement
+    {
+        private UIElement child;
+
+        public UIElement Child
+        {
+            get { return child; }
+
+            set
+            {
+                Orphan(child);
+                child = value;
+                Adopt(value);
+            }
+        }
+
+        internal override IEnumerable<UIElement> LogicalChildren
+        {
+            get { return child != null ? new[] { child } : Enumerable.Empty<UIElement>(); }
+        }
+    }
+
+    public class ScrollViewer : ContentControl
+    {
+    }
+
+    public class Button : ContentControl
+    {
+        public event RoutedEventHandler Click;
+
+        internal void RaiseClick()
+        {
+            Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+        }
+    }
+
+    [ContentProperty("Text")]
+    public class TextBlock : FrameworkElement
+    {
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new PropertyMetadata(string.Empty, null));
+
+        public string Text
+        {
+            get { return (string)GetValue(TextProperty) ?? string.Empty; }
+            set { SetValue(TextProperty, value); }
+        }
+    }
+
+    public class TextBox : Control
+    {
+        public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBox), new PropertyMetadata(string.Empty, OnTextChanged));
+
+        private int selectionStart;
+        private int selectionLength;
+
+        public event TextChangedEventHandler TextChanged;
+
+        public string Text
+        {
+            get { return (string)GetValue(TextProperty) ?? string.Empty; }
+            set { SetValue(TextProperty, value); }
+        }
+
+        public void Select(int start, int length)
+        {
+            if (start < 0 || length < 0)
+            {
+                throw new ArgumentException("The selection must not be negative.");
+            }
+
+            selectionStart = Math.Min(start, Text.Length);
+            selectionLength = Math.Min(length, Text.Length - selectionStart);
+        }
+
+        private static void OnTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            TextBox box = (TextBox)d;
+            if (((string)e.OldValue ?? string.Empty) != ((string)e.NewValue ?? string.Empty))
+            {
+                box.TextChanged?.Invoke(box, new TextChangedEventArgs { OriginalSource = box });
+            }
+        }
+    }
+
+    public class Image : FrameworkElement
+    {
+        public static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(ImageSource), typeof(Image), null);
+
+        public ImageSource Source
+        {
+            get { return (ImageSource)GetValue(SourceProperty); }
+            set { SetValue(SourceProperty, value); }
+        }
+    }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    /// <summary>Shown over the page while open.</summary>
+    [ContentProperty("Child")]
+    public class Popup : FrameworkElement
+    {
+        private static readonly List<Popup> open = new List<Popup>();
+        private UIElement child;
+        private bool isOpen;
+
+        internal static IEnumerable<Popup> Open
+        {
+            get { return open.ToArray(); }
+        }
+
+        public UIElement Child
+        {
+            get { return child; }
+
+            set
+            {
+                Orphan(child);
+                child = value;
+                Adopt(value);
+            }
+        }
+
+        public bool IsOpen
+        {
+            get { return isOpen; }
+
+            set
+            {
+                isOpen = value;
+                open.Remove(this);
+                if (value)
+                {
+                    open.Add(this);
+                }
+            }
+        }
+
+        internal override IEnumerable<UIElement> LogicalChildren
+        {
+            get { return child != null ? new[] { child } : Enumerable.Empty<UIElement>(); }
+        }
+    }
+}

@@ -1,0 +1,64 @@
+// Stand-in for the Windows Phone 8 SDK: what a page knows of its navigation.
+using System.Collections.Generic;
+using Microsoft.Phone.Controls;
+
+namespace System.Windows.Navigation
+{
+    public enum NavigationMode
+    {
+        New,
+        Back
+    }
+
+    public sealed class NavigationEventArgs : EventArgs
+    {
+        internal NavigationEventArgs(Uri uri, NavigationMode mode, object content)
+        {
+            Uri = uri;
+            NavigationMode = mode;
+            Content = content;
+        }
+
+        public Uri Uri { get; }
+
+        public NavigationMode NavigationMode { get; }
+
+        public object Content { get; }
+    }
+
+    public sealed class NavigationContext
+    {
+        internal NavigationContext(IDictionary<string, string> queryString)
+        {
+            QueryString = queryString;
+        }
+
+        /// <summary>The query of the page's URI, names and values unescaped.</summary>
+        public IDictionary<string, string> QueryString { get; }
+    }
+
+    public sealed class NavigationService
+    {
+        private readonly PhoneApplicationFrame frame;
+
+        internal NavigationService(PhoneApplicationFrame frame)
+        {
+            this.frame = frame;
+        }
+
+        public bool CanGoBack
+        {
+            get { return frame.CanGoBack; }
+        }
+
+        public bool Navigate(Uri source)
+        {
+            return frame.Navigate(source);
+        }
+
+        public void GoBack()
+        {
+            frame.GoBack();
+        }
+    }
+}

@@ -66,6 +66,18 @@ namespace DrateNor.TaggingContacts.Views.Controls
             InitializeComponent();
         }
 
+        public void Show()
+        {
+            parentPage = (Application.Current.RootVisual as PhoneApplicationFrame).Content as PhoneApplicationPage;
+            parentPage.BackKeyPress += parentPage_BackKeyPress;
+            Microsoft.Phone.Shell.ApplicationBarIconButton btn_ok = new Microsoft.Phone.Shell.ApplicationBarIconButton();
+            btn_ok.Text = TaggingContacts.Resources.Strings.OK;
+            btn_ok.Click += btn_ok_Click;
+            parentPage.ApplicationBar = new Microsoft.Phone.Shell.ApplicationBar();
+            parentPage.ApplicationBar.Buttons.Add(btn_ok);
+            popup.IsOpen = true;
+        }
+
         /// <summary>
         /// This unhooks the back-key handler so that a later back press goes on to the page again.
         /// </summary>

@@ -23,7 +23,7 @@ namespace DrateNor.TaggingContacts.Views.Controls
             ContactProperty o = DataContext as ContactProperty;
             switch (o.Type)
             {
-                case ContactPropertyType.Phone:
+                case ContactPropertyType.PhoneNumber:
                     PhoneCallTask callTask = new PhoneCallTask();
                     callTask.PhoneNumber = o.Value;
                     callTask.DisplayName = o.ContactName;

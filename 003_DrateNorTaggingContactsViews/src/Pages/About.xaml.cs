@@ -9,6 +9,7 @@ using Microsoft.Phone.Shell;
 using DrateNor.TaggingContacts.Utilities;
 using DrateNor.TaggingContacts.Models;
 using DrateNor.TaggingContacts.Resources;
+using Helper = DrateNor.TaggingContacts.Utilities.Helper;
 
 namespace DrateNor.TaggingContacts.Views.Pages
 {
@@ -24,7 +25,7 @@ namespace DrateNor.TaggingContacts.Views.Pages
             ocinfo_site.DataContext = new ContactProperty(ContactPropertyType.Website, -1, "http://dratenor.example", "Dratenor");
             // The version block reuses the business-info template, so the single line is wrapped
             // in a one-item sequence; the edition suffix is read once, when the page is built.
-            oinfo_version.DataContext = new ContactMultiValueProperty(ContactPropertyType.Business, new string[] { "v " + Helper.Version + " " + (Helper.IsTrial ? Strings.TrialEdition : Strings.FullEdition) }.AsEnumerable<string>());
+            oinfo_version.DataContext = new ContactMultiValueProperty(ContactPropertyType.Company, new string[] { "v " + Helper.Version + " " + (Helper.IsTrial ? Strings.TrialEdition : Strings.FullEdition) }.AsEnumerable<string>());
         }
 
         private void LayoutRoot_Loaded(object sender, RoutedEventArgs e)

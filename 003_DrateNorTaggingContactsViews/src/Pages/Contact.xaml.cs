@@ -10,6 +10,7 @@ using DrateNor.TaggingContacts.Utilities;
 using DrateNor.TaggingContacts.ViewModels;
 using DrateNor.TaggingContacts.ViewModels.Helper;
 using DrateNor.TaggingContacts.Resources;
+using Helper = DrateNor.TaggingContacts.Utilities.Helper;
 
 namespace DrateNor.TaggingContacts.Views.Pages
 {

@@ -7,6 +7,7 @@ using System.Windows.Media.Animation;
 using Microsoft.Phone.Controls;
 using DrateNor.TaggingContacts.Models;
 using DrateNor.TaggingContacts.Utilities;
+using DrateNor.TaggingContacts.ViewModels;
 
 namespace DrateNor.TaggingContacts.Views.Pages
 {

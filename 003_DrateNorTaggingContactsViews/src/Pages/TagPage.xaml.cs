@@ -18,6 +18,7 @@ using DrateNor.TaggingContacts.ViewModels;
 using DrateNor.TaggingContacts.ViewModels.Helper;
 using Microsoft.Phone.Shell;
 using DrateNor.TaggingContacts.Resources;
+using Helper = DrateNor.TaggingContacts.Utilities.Helper;
 using GestureEventArgs = System.Windows.Input.GestureEventArgs;
 
 namespace DrateNor.TaggingContacts.Views.Pages
@@ -114,7 +115,7 @@ namespace DrateNor.TaggingContacts.Views.Pages
                                 mobiles.AppendFormat("{0}<{1}>;", item.Contact.DisplayName, number.PhoneNumber);
                                 mobileCount++;
                             }
-                            phoneNumberList.Add(new ContactProperty(ContactPropertyType.Phone, (int)number.Kind, number.PhoneNumber, item.Contact.DisplayName) { ContactPhoto = item.SmallPhoto });
+                            phoneNumberList.Add(new ContactProperty(ContactPropertyType.PhoneNumber, (int)number.Kind, number.PhoneNumber, item.Contact.DisplayName) { ContactPhoto = item.SmallPhoto });
                         }
                         if (item.Contact.EmailAddresses.Any())
                         {

@@ -55,7 +55,7 @@ internal static class Program
                     default: Console.WriteLine(Help); continue;
                 }
             }
-            catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException)
+            catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException || e is InvalidOperationException)
             {
                 Console.WriteLine(e.Message + " (" + Help + ")");
                 continue;

@@ -8,6 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
+using System.Windows.Media.Imaging;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
 using PivotControl = Microsoft.Phone.Controls.Pivot;
@@ -272,6 +273,11 @@ namespace WindowsPhone
             {
                 TextBox box = (TextBox)element;
                 return "textbox \"" + box.Text + "\"" + (Control.Focused == box ? " (typing)" : string.Empty);
+            }
+
+            if (element is Image && ((Image)element).Source is BitmapImage && ((BitmapImage)((Image)element).Source).Bytes != null)
+            {
+                return "(photo)";
             }
 
             if (element is Button)

@@ -15,6 +15,8 @@ namespace DrateNor.TaggingContacts.Tests
     /// </summary>
     internal static class TestPhone
     {
+        private static string storage;
+
         public static string NewStorage()
         {
             if (Application.Current == null)
@@ -22,7 +24,12 @@ namespace DrateNor.TaggingContacts.Tests
                 new Application();
             }
 
-            Phone.IsolatedStorageFolder = Path.Combine(Path.GetTempPath(), "isostore-" + Guid.NewGuid().ToString("N"));
+            if (storage != null && Directory.Exists(storage))
+            {
+                Directory.Delete(storage, true);
+            }
+
+            storage = Phone.IsolatedStorageFolder = Path.Combine(Path.GetTempPath(), "isostore-" + Guid.NewGuid().ToString("N"));
             Phone.MessageBoxAnswer = null;
             return Phone.IsolatedStorageFolder;
         }

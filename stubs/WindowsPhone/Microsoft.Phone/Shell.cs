@@ -11,13 +11,6 @@ namespace Microsoft.Phone.Shell
 
     public class StandardTileData : ShellTileData
     {
-        public Uri BackgroundImage { get; set; }
-
-        public int? Count { get; set; }
-
-        public string BackTitle { get; set; }
-
-        public string BackContent { get; set; }
     }
 
     public sealed class ShellTile
@@ -31,8 +24,6 @@ namespace Microsoft.Phone.Shell
 
         public Uri NavigationUri { get; private set; }
 
-        public ShellTileData Data { get; private set; }
-
         public static void Create(Uri navigationUri, ShellTileData initialData)
         {
             if (Find(navigationUri) != null)
@@ -40,13 +31,12 @@ namespace Microsoft.Phone.Shell
                 throw new InvalidOperationException("Tiles can only be created once per navigation URI.");
             }
 
-            tiles.Add(new ShellTile { NavigationUri = navigationUri, Data = initialData });
+            tiles.Add(new ShellTile { NavigationUri = navigationUri });
             WindowsPhone.Phone.Record("tile pinned to Start: " + initialData.Title + " -> " + navigationUri);
         }
 
         public void Update(ShellTileData data)
         {
-            Data = data;
             WindowsPhone.Phone.Record("tile updated: " + data.Title + " -> " + NavigationUri);
         }
 

@@ -5,11 +5,9 @@ namespace Microsoft.Phone.Tasks
 {
     public class MarketplaceDetailTask
     {
-        public string ContentIdentifier { get; set; }
-
         public void Show()
         {
-            WindowsPhone.Phone.Record("store: details of " + (ContentIdentifier ?? "this app"));
+            WindowsPhone.Phone.Record("store: details of this app");
         }
     }
 

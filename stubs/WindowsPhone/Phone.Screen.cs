@@ -72,7 +72,7 @@ namespace WindowsPhone
             {
                 text.AppendLine("[" + Frame.CurrentSource + "]");
                 // An open popup covers the page.
-                List<Popup> popups = Popup.Open.Where(p => p.ParentElement == null || Within(p, page)).ToList();
+                List<Popup> popups = Popup.Open.Where(p => Within(p, page)).ToList();
                 if (popups.Count == 0)
                 {
                     Render(page, 0, text);
@@ -87,7 +87,7 @@ namespace WindowsPhone
                 IApplicationBar bar = page.ApplicationBar;
                 if (bar != null && bar.IsVisible && bar.Buttons.Count > 0)
                 {
-                    text.AppendLine("bar: " + string.Join(" | ", bar.Buttons.OfType<ApplicationBarIconButton>().Select((b, i) => "b" + (i + 1) + " " + (b.Text ?? b.IconUri?.ToString()) + (b.IsEnabled ? string.Empty : " (disabled)"))));
+                    text.AppendLine("bar: " + string.Join(" | ", bar.Buttons.OfType<ApplicationBarIconButton>().Select((b, i) => "b" + (i + 1) + " " + b.Text + (b.IsEnabled ? string.Empty : " (disabled)"))));
                 }
             }
 
@@ -102,14 +102,9 @@ namespace WindowsPhone
             return text.ToString();
         }
 
-        /// <summary>Taps element [n] of the last screen: a text box takes the focus, a button is clicked, a list item is selected; Tap goes to the element and up to its ancestors.</summary>
+        /// <summary>Taps element [n] of the last screen: a text box takes the focus, a list item is selected; Tap goes to the element and up to its ancestors.</summary>
         public static void Tap(int n)
         {
-            if (numbered.Count == 0)
-            {
-                Screen();
-            }
-
             if (n < 1 || n > numbered.Count)
             {
                 throw new ArgumentOutOfRangeException(nameof(n), "No element [" + n + "] on the screen.");
@@ -119,10 +114,6 @@ namespace WindowsPhone
             if (element is TextBox)
             {
                 ((TextBox)element).Focus();
-            }
-            else if (element is Button)
-            {
-                ((Button)element).RaiseClick();
             }
             else
             {
@@ -136,8 +127,8 @@ namespace WindowsPhone
                     }
                 }
 
-                GestureEventArgs e = new GestureEventArgs { OriginalSource = element };
-                for (FrameworkElement target = element as FrameworkElement; target != null && !e.Handled; target = target.ParentElement)
+                GestureEventArgs e = new GestureEventArgs();
+                for (FrameworkElement target = element as FrameworkElement; target != null; target = target.ParentElement)
                 {
                     target.RaiseTap(e);
                 }
@@ -164,7 +155,7 @@ namespace WindowsPhone
         public static void Enter()
         {
             TextBox box = Control.Focused as TextBox;
-            box?.RaiseKeyUp(new KeyEventArgs { Key = Key.Enter, OriginalSource = box });
+            box?.RaiseKeyUp(new KeyEventArgs { Key = Key.Enter });
             Pump();
         }
 
@@ -246,7 +237,7 @@ namespace WindowsPhone
         private static bool Tappable(UIElement element)
         {
             FrameworkElement e = element as FrameworkElement;
-            return element is TextBox || element is Button || element.HasTapHandler || (e?.ParentElement is Selector && ((Selector)e.ParentElement).ItemOf(e) != null);
+            return element is TextBox || element.HasTapHandler || (e?.ParentElement is Selector && ((Selector)e.ParentElement).ItemOf(e) != null);
         }
 
         private static IEnumerable<UIElement> Visible(UIElement element)
@@ -278,12 +269,6 @@ namespace WindowsPhone
             if (element is Image && ((Image)element).Source is BitmapImage && ((BitmapImage)((Image)element).Source).Bytes != null)
             {
                 return "(photo)";
-            }
-
-            if (element is Button)
-            {
-                object content = ((Button)element).Content;
-                return "button " + (content is UIElement ? string.Join(" ", Visible((UIElement)content).Select(Words).Where(w => !string.IsNullOrWhiteSpace(w))) : content);
             }
 
             return null;
@@ -339,12 +324,12 @@ namespace WindowsPhone
             // A tappable element: on one line with its texts, unless something inside is tappable too.
             numbered.Add(e);
             Selector list = e.ParentElement as Selector;
-            string mark = "[" + numbered.Count + "] " + (list != null && list.Selected.Contains(list.ItemOf(e)) ? "(selected) " : string.Empty) + (e.Opacity < 1 ? "(dimmed) " : string.Empty);
+            string mark = "[" + numbered.Count + "] " + (list != null && list.Selected.Contains(list.ItemOf(e)) ? "(selected) " : string.Empty);
             List<UIElement> inside = Visible(e).Skip(1).ToList();
             if (words != null || !inside.Any(Tappable))
             {
                 string all = words ?? string.Join(" | ", inside.Select(Words).Where(w => !string.IsNullOrWhiteSpace(w)));
-                Line(text, indent, mark + (all.Length > 0 ? all : "(picture)"));
+                Line(text, indent, mark + all);
                 return;
             }
 

@@ -23,15 +23,6 @@ namespace Microsoft.Phone.Shell
 
     public class ApplicationBarIconButton
     {
-        public ApplicationBarIconButton()
-        {
-        }
-
-        public ApplicationBarIconButton(Uri iconUri)
-        {
-            IconUri = iconUri;
-        }
-
         public event EventHandler Click;
 
         public Uri IconUri { get; set; }

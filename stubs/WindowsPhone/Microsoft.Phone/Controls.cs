@@ -27,27 +27,13 @@ namespace Microsoft.Phone.Controls
             OnNavigatedTo(e);
         }
 
-        internal void NavigatedFrom(NavigationEventArgs e)
-        {
-            OnNavigatedFrom(e);
-        }
-
         internal void BackKey(CancelEventArgs e)
         {
-            OnBackKeyPress(e);
+            BackKeyPress?.Invoke(this, e);
         }
 
         protected virtual void OnNavigatedTo(NavigationEventArgs e)
         {
-        }
-
-        protected virtual void OnNavigatedFrom(NavigationEventArgs e)
-        {
-        }
-
-        protected virtual void OnBackKeyPress(CancelEventArgs e)
-        {
-            BackKeyPress?.Invoke(this, e);
         }
     }
 
@@ -133,10 +119,8 @@ namespace Microsoft.Phone.Controls
         private void Show(PhoneApplicationPage page, Uri source, NavigationMode mode)
         {
             PhoneApplicationPage old = Content as PhoneApplicationPage;
-            NavigationEventArgs e = new NavigationEventArgs(source, mode, page);
             if (old != null)
             {
-                old.NavigatedFrom(e);
                 ClearFocus();
                 old.Unload();
                 if (mode == NavigationMode.New)
@@ -157,7 +141,7 @@ namespace Microsoft.Phone.Controls
             page.NavigationContext = new NavigationContext(query);
             CurrentSource = source;
             Content = page;
-            page.NavigatedTo(new NavigationEventArgs(source, mode, page));
+            page.NavigatedTo(new NavigationEventArgs());
             page.RaiseLoaded();
         }
     }
@@ -195,9 +179,8 @@ namespace Microsoft.Phone.Controls
 
                 if (value != selectedIndex)
                 {
-                    object old = selectedIndex < 0 ? null : Items[selectedIndex];
                     selectedIndex = value;
-                    SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(old == null ? new object[0] : new[] { old }, value < 0 ? new object[0] : new[] { Items[value] }) { OriginalSource = this });
+                    SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
                 }
             }
         }
@@ -212,11 +195,6 @@ namespace Microsoft.Phone.Controls
 
         internal override void OnItemsChanged()
         {
-            if (selectedIndex >= Items.Count)
-            {
-                selectedIndex = Items.Count - 1;
-            }
-
             if (IsLoaded)
             {
                 OnLoaded();
@@ -262,11 +240,8 @@ namespace Microsoft.Phone.Controls
             internal Group(LongListSelector owner, object group)
             {
                 DataContext = group;
-                if (owner.GroupHeaderTemplate != null)
-                {
-                    Header = (FrameworkElement)owner.GroupHeaderTemplate.LoadContent();
-                    Adopt(Header);
-                }
+                Header = (FrameworkElement)owner.GroupHeaderTemplate.LoadContent();
+                Adopt(Header);
 
                 ItemTemplate = owner.ItemTemplate;
                 ItemsSource = group as IEnumerable;
@@ -277,7 +252,7 @@ namespace Microsoft.Phone.Controls
 
             internal override IEnumerable<UIElement> LogicalChildren
             {
-                get { return Header == null ? base.LogicalChildren : new[] { Header }.Concat(base.LogicalChildren); }
+                get { return new[] { Header }.Concat(base.LogicalChildren); }
             }
 
             internal override void OnItemsChanged()

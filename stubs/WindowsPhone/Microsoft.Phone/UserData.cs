@@ -61,7 +61,7 @@ namespace Microsoft.Phone.UserData
                     var handler = SearchCompleted;
                     if (handler != null)
                     {
-                        handler(this, new ContactsSearchEventArgs(filter, filterKind, results, state));
+                        handler(this, new ContactsSearchEventArgs(results));
                     }
                 });
             });
@@ -80,21 +80,12 @@ namespace Microsoft.Phone.UserData
 
     public sealed class ContactsSearchEventArgs : EventArgs
     {
-        internal ContactsSearchEventArgs(string filter, FilterKind filterKind, IEnumerable<Contact> results, object state)
+        internal ContactsSearchEventArgs(IEnumerable<Contact> results)
         {
-            Filter = filter;
-            FilterKind = filterKind;
             Results = results;
-            State = state;
         }
 
-        public string Filter { get; private set; }
-
-        public FilterKind FilterKind { get; private set; }
-
         public IEnumerable<Contact> Results { get; private set; }
-
-        public object State { get; private set; }
     }
 
     /// <summary>
@@ -158,11 +149,6 @@ namespace Microsoft.Phone.UserData
         public Stream GetPicture()
         {
             return picture == null ? null : new MemoryStream(picture, false);
-        }
-
-        public override string ToString()
-        {
-            return DisplayName;
         }
 
         private static T Kind<T>(XElement e) where T : struct

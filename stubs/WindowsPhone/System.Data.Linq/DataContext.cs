@@ -124,16 +124,6 @@ namespace System.Data.Linq
             inserts.Add(entity);
         }
 
-        public void InsertAllOnSubmit(IEnumerable<T> entities)
-        {
-            inserts.AddRange(entities);
-        }
-
-        public void DeleteOnSubmit(T entity)
-        {
-            deletes.Add(entity);
-        }
-
         public void DeleteAllOnSubmit(IEnumerable<T> entities)
         {
             deletes.AddRange(entities.ToList());
@@ -212,7 +202,7 @@ namespace System.Data.Linq
 
         private static string ColumnName(PropertyInfo column)
         {
-            return column.GetCustomAttribute<ColumnAttribute>().Name ?? column.Name;
+            return column.Name;
         }
 
         private static object FromDb(object value, Type type)
@@ -222,7 +212,7 @@ namespace System.Data.Linq
                 return null;
             }
 
-            return type == typeof(Guid) ? Guid.Parse((string)value) : Convert.ChangeType(value, Nullable.GetUnderlyingType(type) ?? type);
+            return type == typeof(Guid) ? Guid.Parse((string)value) : Convert.ChangeType(value, type);
         }
 
         private void Track(T entity)

@@ -10,8 +10,6 @@ namespace System.Data.Linq.Mapping
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public sealed class ColumnAttribute : Attribute
     {
-        public string Name { get; set; }
-
         public string Storage { get; set; }
 
         public bool IsPrimaryKey { get; set; }

@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
-using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 
@@ -35,13 +34,6 @@ namespace System.Windows
 
 namespace System.Windows.Data
 {
-    public enum BindingMode
-    {
-        OneWay = 1,
-        OneTime = 2,
-        TwoWay = 3
-    }
-
     public class Binding
     {
         public Binding()
@@ -55,15 +47,9 @@ namespace System.Windows.Data
 
         public PropertyPath Path { get; set; }
 
-        public BindingMode Mode { get; set; } = BindingMode.OneWay;
-
         public IValueConverter Converter { get; set; }
 
-        public object ConverterParameter { get; set; }
-
         public string ElementName { get; set; }
-
-        public object Source { get; set; }
     }
 
     /// <summary>One binding of one target property: reads the source along the path and listens to each step.</summary>
@@ -73,8 +59,6 @@ namespace System.Windows.Data
         private readonly Binding binding;
         private readonly PropertyInfo clrProperty;
         private readonly List<Action> unhooks = new List<Action>();
-        private object leaf;
-        private PropertyInfo leafProperty;
 
         internal BindingExpression(FrameworkElement target, Binding binding, DependencyProperty property, PropertyInfo clrProperty)
         {
@@ -85,16 +69,6 @@ namespace System.Windows.Data
         }
 
         internal DependencyProperty Property { get; }
-
-        internal BindingMode Mode
-        {
-            get { return binding.Mode; }
-        }
-
-        internal bool ForDataContext
-        {
-            get { return clrProperty != null && clrProperty.Name == "DataContext"; }
-        }
 
         internal bool UsesElementName
         {
@@ -109,15 +83,11 @@ namespace System.Windows.Data
         internal void Refresh()
         {
             Detach();
-            object source = binding.Source
-                ?? (binding.ElementName != null ? target.FindName(binding.ElementName)
-                : ForDataContext ? target.ParentElement?.DataContext : target.DataContext);
+            object source = binding.ElementName != null ? target.FindName(binding.ElementName) : target.DataContext;
             string path = binding.Path == null ? string.Empty : binding.Path.Path.Trim();
-            string[] steps = path.Length == 0 || path == "." ? new string[0] : path.Split('.');
+            string[] steps = path.Length == 0 ? new string[0] : path.Split('.');
             bool resolved = source != null;
             object value = source;
-            leaf = null;
-            leafProperty = null;
             for (int i = 0; i < steps.Length && resolved; i++)
             {
                 PropertyInfo property = value == null ? null : XamlLoader.PropertyOf(value.GetType(), steps[i]);
@@ -127,8 +97,6 @@ namespace System.Windows.Data
                 }
 
                 resolved = property != null;
-                leaf = value;
-                leafProperty = property;
                 value = property?.GetValue(value);
             }
 
@@ -140,23 +108,10 @@ namespace System.Windows.Data
 
             if (binding.Converter != null)
             {
-                value = binding.Converter.Convert(value, TargetType, binding.ConverterParameter, CultureInfo.CurrentCulture);
+                value = binding.Converter.Convert(value, TargetType, null, CultureInfo.CurrentCulture);
             }
 
             Set(value);
-        }
-
-        internal void UpdateSource(object value)
-        {
-            if (leafProperty != null && leafProperty.CanWrite)
-            {
-                if (binding.Converter != null)
-                {
-                    value = binding.Converter.ConvertBack(value, leafProperty.PropertyType, binding.ConverterParameter, CultureInfo.CurrentCulture);
-                }
-
-                leafProperty.SetValue(leaf, XamlLoader.Coerce(value, leafProperty.PropertyType));
-            }
         }
 
         internal void Detach()
@@ -185,17 +140,12 @@ namespace System.Windows.Data
 
         private void Listen(object source, string step)
         {
-            if (binding.Mode == BindingMode.OneTime)
-            {
-                return;
-            }
-
             INotifyPropertyChanged notifying = source as INotifyPropertyChanged;
             if (notifying != null)
             {
                 PropertyChangedEventHandler handler = (s, e) =>
                 {
-                    if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == step)
+                    if (e.PropertyName == step)
                     {
                         Refresh();
                     }

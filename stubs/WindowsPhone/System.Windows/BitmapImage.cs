@@ -11,10 +11,7 @@ namespace System.Windows.Media.Imaging
 
         public BitmapImage(Uri uriSource)
         {
-            UriSource = uriSource;
         }
-
-        public Uri UriSource { get; set; }
 
         internal byte[] Bytes { get; private set; }
 

@@ -8,7 +8,7 @@ using System.Windows.Media;
 
 namespace System.Windows.Markup
 {
-    /// <summary>The property that an element's XAML children or text go to.</summary>
+    /// <summary>The property that an element's XAML children go to.</summary>
     [AttributeUsage(AttributeTargets.Class)]
     internal sealed class ContentPropertyAttribute : Attribute
     {
@@ -123,28 +123,6 @@ namespace System.Windows.Controls
             owner.Adopt(item);
         }
 
-        protected override void SetItem(int index, UIElement item)
-        {
-            FrameworkElement.Orphan(this[index]);
-            base.SetItem(index, item);
-            owner.Adopt(item);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            FrameworkElement.Orphan(this[index]);
-            base.RemoveItem(index);
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (UIElement item in this)
-            {
-                FrameworkElement.Orphan(item);
-            }
-
-            base.ClearItems();
-        }
     }
 
     [ContentProperty("Children")]
@@ -202,16 +180,6 @@ namespace System.Windows.Controls
     {
     }
 
-    public class Button : ContentControl
-    {
-        public event RoutedEventHandler Click;
-
-        internal void RaiseClick()
-        {
-            Click?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
-        }
-    }
-
     [ContentProperty("Text")]
     public class TextBlock : FrameworkElement
     {
@@ -228,9 +196,6 @@ namespace System.Windows.Controls
     {
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBox), new PropertyMetadata(string.Empty, OnTextChanged));
 
-        private int selectionStart;
-        private int selectionLength;
-
         public event TextChangedEventHandler TextChanged;
 
         public string Text
@@ -239,15 +204,9 @@ namespace System.Windows.Controls
             set { SetValue(TextProperty, value); }
         }
 
+        /// <summary>The screen shows no selection or caret.</summary>
         public void Select(int start, int length)
         {
-            if (start < 0 || length < 0)
-            {
-                throw new ArgumentException("The selection must not be negative.");
-            }
-
-            selectionStart = Math.Min(start, Text.Length);
-            selectionLength = Math.Min(length, Text.Length - selectionStart);
         }
 
         private static void OnTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -255,7 +214,7 @@ namespace System.Windows.Controls
             TextBox box = (TextBox)d;
             if (((string)e.OldValue ?? string.Empty) != ((string)e.NewValue ?? string.Empty))
             {
-                box.TextChanged?.Invoke(box, new TextChangedEventArgs { OriginalSource = box });
+                box.TextChanged?.Invoke(box, new TextChangedEventArgs());
             }
         }
     }

@@ -22,14 +22,11 @@ namespace System.Windows
 
     public sealed class DependencyPropertyChangedEventArgs
     {
-        internal DependencyPropertyChangedEventArgs(DependencyProperty property, object oldValue, object newValue)
+        internal DependencyPropertyChangedEventArgs(object oldValue, object newValue)
         {
-            Property = property;
             OldValue = oldValue;
             NewValue = newValue;
         }
-
-        public DependencyProperty Property { get; }
 
         public object OldValue { get; }
 
@@ -42,8 +39,6 @@ namespace System.Windows
         {
         }
 
-        internal string Name { get; private set; }
-
         internal Type PropertyType { get; private set; }
 
         internal PropertyMetadata Metadata { get; private set; }
@@ -55,7 +50,7 @@ namespace System.Windows
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata)
         {
-            return new DependencyProperty { Name = name, PropertyType = propertyType, Metadata = typeMetadata };
+            return new DependencyProperty { PropertyType = propertyType, Metadata = typeMetadata };
         }
     }
 
@@ -80,21 +75,17 @@ namespace System.Windows
             return values.TryGetValue(dp, out value) ? value : dp.DefaultValue;
         }
 
-        /// <summary>A local value replaces a one-way binding; a two-way binding passes it on to its source.</summary>
+        /// <summary>A local value replaces a binding.</summary>
         public void SetValue(DependencyProperty dp, object value)
         {
             BindingExpression binding = Bindings.Find(b => b.Property == dp);
-            if (binding != null && binding.Mode != BindingMode.TwoWay)
+            if (binding != null)
             {
                 binding.Detach();
                 Bindings.Remove(binding);
             }
 
             SetValueCore(dp, value);
-            if (binding != null && binding.Mode == BindingMode.TwoWay)
-            {
-                binding.UpdateSource(value);
-            }
         }
 
         internal void SetValueCore(DependencyProperty dp, object value)
@@ -108,7 +99,7 @@ namespace System.Windows
 
             if (dp.Metadata != null && dp.Metadata.Callback != null)
             {
-                dp.Metadata.Callback(this, new DependencyPropertyChangedEventArgs(dp, old, value));
+                dp.Metadata.Callback(this, new DependencyPropertyChangedEventArgs(old, value));
             }
 
             Changed?.Invoke(dp);

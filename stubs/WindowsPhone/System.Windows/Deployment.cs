@@ -1,5 +1,4 @@
 // Stand-in for the Windows Phone 8 SDK: the one UI thread and its dispatcher.
-using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -29,12 +28,6 @@ namespace System.Windows.Threading
     {
         private readonly Queue<Action> queue = new Queue<Action>();
         private readonly AutoResetEvent arrived = new AutoResetEvent(false);
-        private Thread uiThread;
-
-        public bool CheckAccess()
-        {
-            return Thread.CurrentThread == uiThread;
-        }
 
         public void BeginInvoke(Action a)
         {
@@ -65,7 +58,6 @@ namespace System.Windows.Threading
         /// <summary>Makes the calling thread the UI thread, with a SynchronizationContext that posts here.</summary>
         internal void Attach()
         {
-            uiThread = Thread.CurrentThread;
             if (!(SynchronizationContext.Current is UiContext))
             {
                 SynchronizationContext.SetSynchronizationContext(new UiContext(this));
@@ -109,11 +101,6 @@ namespace System.Windows.Threading
             public override void Post(SendOrPostCallback d, object state)
             {
                 dispatcher.BeginInvoke(() => d(state));
-            }
-
-            public override SynchronizationContext CreateCopy()
-            {
-                return this;
             }
         }
     }

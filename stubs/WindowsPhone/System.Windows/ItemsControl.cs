@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
-using System.Linq;
 using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
 
@@ -15,21 +14,11 @@ namespace System.Windows.Controls
     public enum SelectionMode
     {
         Single,
-        Multiple,
-        Extended
+        Multiple
     }
 
     public sealed class SelectionChangedEventArgs : RoutedEventArgs
     {
-        public SelectionChangedEventArgs(IList removedItems, IList addedItems)
-        {
-            RemovedItems = removedItems;
-            AddedItems = addedItems;
-        }
-
-        public IList AddedItems { get; }
-
-        public IList RemovedItems { get; }
     }
 
     public sealed class ItemCollection : ObservableCollection<object>
@@ -106,7 +95,7 @@ namespace System.Windows.Controls
                 return (UIElement)item;
             }
 
-            FrameworkElement element = ItemTemplate != null ? (FrameworkElement)ItemTemplate.LoadContent() : new TextBlock { Text = item?.ToString() };
+            FrameworkElement element = (FrameworkElement)ItemTemplate.LoadContent();
             element.DataContext = item;
             return element;
         }
@@ -217,16 +206,11 @@ namespace System.Windows.Controls.Primitives
 
             set
             {
-                if (!Equals(SelectedItem, value) || Selected.Count > 1)
+                if (!Equals(SelectedItem, value))
                 {
-                    object[] removed = Selected.ToArray();
                     Selected.Clear();
-                    if (value != null)
-                    {
-                        Selected.Add(value);
-                    }
-
-                    Changed(removed, value == null ? new object[0] : new[] { value });
+                    Selected.Add(value);
+                    Changed();
                 }
             }
         }
@@ -244,28 +228,18 @@ namespace System.Windows.Controls.Primitives
             }
             else if (Selected.Remove(item))
             {
-                Changed(new[] { item }, new object[0]);
+                Changed();
             }
             else
             {
                 Selected.Add(item);
-                Changed(new object[0], new[] { item });
+                Changed();
             }
         }
 
-        internal override void OnItemsChanged()
+        private void Changed()
         {
-            object[] gone = Selected.Where(s => !Items.Contains(s)).ToArray();
-            if (gone.Length > 0)
-            {
-                Selected.RemoveAll(gone.Contains);
-                Changed(gone, new object[0]);
-            }
-        }
-
-        private void Changed(IList removed, IList added)
-        {
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(removed, added) { OriginalSource = this });
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
     }
 }

@@ -11,7 +11,6 @@ namespace System.Windows
 
     public enum MessageBoxResult
     {
-        None = 0,
         OK = 1,
         Cancel = 2
     }

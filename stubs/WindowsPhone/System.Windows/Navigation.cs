@@ -12,18 +12,9 @@ namespace System.Windows.Navigation
 
     public sealed class NavigationEventArgs : EventArgs
     {
-        internal NavigationEventArgs(Uri uri, NavigationMode mode, object content)
+        internal NavigationEventArgs()
         {
-            Uri = uri;
-            NavigationMode = mode;
-            Content = content;
         }
-
-        public Uri Uri { get; }
-
-        public NavigationMode NavigationMode { get; }
-
-        public object Content { get; }
     }
 
     public sealed class NavigationContext
@@ -44,11 +35,6 @@ namespace System.Windows.Navigation
         internal NavigationService(PhoneApplicationFrame frame)
         {
             this.frame = frame;
-        }
-
-        public bool CanGoBack
-        {
-            get { return frame.CanGoBack; }
         }
 
         public bool Navigate(Uri source)

@@ -5,18 +5,5 @@ namespace System.Windows
 {
     public class ResourceDictionary : Dictionary<object, object>
     {
-        public new object this[object key]
-        {
-            get
-            {
-                object value;
-                return TryGetValue(key, out value) ? value : null;
-            }
-
-            set
-            {
-                base[key] = value;
-            }
-        }
     }
 }

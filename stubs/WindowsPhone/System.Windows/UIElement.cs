@@ -12,7 +12,6 @@ namespace System.Windows
 
     public class RoutedEventArgs : EventArgs
     {
-        public object OriginalSource { get; internal set; }
     }
 
     public class UIElement : DependencyObject
@@ -47,7 +46,7 @@ namespace System.Windows
 
         internal void RaiseFocus(bool got)
         {
-            (got ? GotFocus : LostFocus)?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+            (got ? GotFocus : LostFocus)?.Invoke(this, new RoutedEventArgs());
         }
 
         internal void RaiseKeyUp(KeyEventArgs e)
@@ -72,11 +71,6 @@ namespace System.Windows
         public event RoutedEventHandler Loaded;
 
         public string Name { get; set; }
-
-        public DependencyObject Parent
-        {
-            get { return parent; }
-        }
 
         internal FrameworkElement ParentElement
         {
@@ -187,7 +181,7 @@ namespace System.Windows
                 binding.Refresh();
             }
 
-            Loaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
+            Loaded?.Invoke(this, new RoutedEventArgs());
             OnLoaded();
             foreach (FrameworkElement child in LogicalChildren.OfType<FrameworkElement>().ToList())
             {
@@ -241,12 +235,7 @@ namespace System.Windows
 
         private void ParentDataContextChanged()
         {
-            BindingExpression own = Bindings.Find(b => b.ForDataContext);
-            if (own != null)
-            {
-                own.Refresh();
-            }
-            else if (!hasDataContext)
+            if (!hasDataContext)
             {
                 DataContextChanged();
             }
@@ -254,7 +243,7 @@ namespace System.Windows
 
         private void DataContextChanged()
         {
-            foreach (BindingExpression binding in Bindings.Where(b => !b.ForDataContext).ToList())
+            foreach (BindingExpression binding in Bindings.ToList())
             {
                 binding.Refresh();
             }
@@ -273,19 +262,15 @@ namespace System.Windows.Input
 
     public enum Key
     {
-        None,
         Enter
     }
 
     public class GestureEventArgs : RoutedEventArgs
     {
-        public bool Handled { get; set; }
     }
 
     public sealed class KeyEventArgs : RoutedEventArgs
     {
         public Key Key { get; internal set; }
-
-        public bool Handled { get; set; }
     }
 }

@@ -3,7 +3,6 @@ namespace DrateNor.TaggingContacts
     public partial class MainPage : Microsoft.Phone.Controls.PhoneApplicationPage
     {
         internal System.Windows.Controls.Grid LayoutRoot;
-        internal Microsoft.Phone.Controls.Pivot pivot;
         internal Microsoft.Phone.Controls.LongListSelector lls_contacts;
         internal DrateNor.TaggingContacts.Views.Controls.TagsListEx tl_tags;
         private bool _contentLoaded;
@@ -18,7 +17,6 @@ namespace DrateNor.TaggingContacts
             _contentLoaded = true;
             System.Windows.Application.LoadComponent(this, new System.Uri("/DrateNorTaggingContacts;component/MainPage.xaml", System.UriKind.Relative));
             this.LayoutRoot = ((System.Windows.Controls.Grid)(this.FindName("LayoutRoot")));
-            this.pivot = ((Microsoft.Phone.Controls.Pivot)(this.FindName("pivot")));
             this.lls_contacts = ((Microsoft.Phone.Controls.LongListSelector)(this.FindName("lls_contacts")));
             this.tl_tags = ((DrateNor.TaggingContacts.Views.Controls.TagsListEx)(this.FindName("tl_tags")));
         }

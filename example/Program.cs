@@ -16,7 +16,7 @@ internal static class Program
     private static void Main(string[] args)
     {
         string uri = "/MainPage.xaml";
-        Phone.ContactsFile = Phone.ContactsFile ?? Path.Combine(AppContext.BaseDirectory, "contacts.xml");
+        Phone.ContactsFile = Path.Combine(AppContext.BaseDirectory, "contacts.xml");
         for (int i = 0; i < args.Length; i++)
         {
             if (args[i] == "--contacts")
@@ -42,6 +42,7 @@ internal static class Program
         while (!Phone.Exited && (line = Console.ReadLine()) != null && line.Trim() != "quit")
         {
             string[] words = line.Trim().Split(new[] { ' ' }, 2);
+            Console.WriteLine("$ " + line);
             try
             {
                 switch (words[0])
@@ -61,7 +62,6 @@ internal static class Program
                 continue;
             }
 
-            Console.WriteLine("$ " + line);
             Console.WriteLine(Phone.Screen());
         }
     }

@@ -2,6 +2,7 @@ namespace DrateNor.TaggingContacts.Tests
 {
     using System;
     using System.IO;
+    using System.IO.IsolatedStorage;
     using System.Linq;
     using System.Text.RegularExpressions;
     using System.Windows;
@@ -317,14 +318,24 @@ namespace DrateNor.TaggingContacts.Tests
             Assert.Contains("/Pages/Tag.xaml?", PageUri());
             Assert.Contains("&tag=" + Uri.EscapeDataString("同学"), PageUri());
             Assert.Contains("张三", Phone.Screen());
+
+            // A picked tag that leaves the list and comes back is no longer selected: a tap opens it.
+            Phone.Back();
+            Phone.Type("t");
+            TapOn("同学");
+            Phone.Back();
+            Phone.Type("tx");
+            TapOn("同学");
+            Assert.Contains("&tag=" + Uri.EscapeDataString("同学"), PageUri());
         }
 
         [Fact]
-        public void PinContact_TrialPromptsAndPaidTileReopensTheContact()
+        public void PinContact_TrialPromptsAndPaidTileWithThePhotoReopensTheContact()
         {
-            string tileUri = "Contact.xaml?id=" + IdOf("张三") + "&";
+            string tileUri = "Contact.xaml?id=" + IdOf("张伟") + "&";
+            string photo = "photo/" + IdOf("张伟") + ".jpg";
             Start();
-            TapOn("张三");
+            TapOn("张伟");
             Phone.Bar(1);
             Assert.Contains(Strings.PurchaseTip, Phone.Records.Last());
             Assert.DoesNotContain(ShellTile.ActiveTiles, t => t.NavigationUri.ToString().Contains(tileUri));
@@ -332,17 +343,25 @@ namespace DrateNor.TaggingContacts.Tests
             TestPhone.SetTrial(false);
             Phone.Bar(1);
             ShellTile tile = ShellTile.ActiveTiles.Single(t => t.NavigationUri.ToString().Contains(tileUri));
-            try
+            using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication())
             {
-                Assert.StartsWith("tile pinned to Start: 张三", Phone.Records.Last());
-                Phone.Start(new App(), tile.NavigationUri.ToString());
-                Assert.Contains(tileUri, PageUri());
-                Assert.Contains("\n张三\n", Phone.Screen());
-                Find("13912345678");
-            }
-            finally
-            {
-                tile.Delete();
+                try
+                {
+                    Assert.StartsWith("tile pinned to Start: 张伟 (background isostore:/" + photo + ")", Phone.Records.Last());
+                    Assert.True(store.FileExists(photo));
+                    Phone.Start(new App(), tile.NavigationUri.ToString());
+                    Assert.Contains(tileUri, PageUri());
+                    Assert.Contains("\n张伟\n", Phone.Screen());
+                    Find("13800138000");
+                }
+                finally
+                {
+                    tile.Delete();
+                    if (store.FileExists(photo))
+                    {
+                        store.DeleteFile(photo);
+                    }
+                }
             }
         }
 

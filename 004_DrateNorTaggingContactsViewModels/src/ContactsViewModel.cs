@@ -45,16 +45,11 @@ namespace DrateNor.TaggingContacts.ViewModels.Helper
 
         /// <summary>
         /// Loads the address book in the background; the contacts, their groups and tags are put
-        /// in place on the UI thread, then IsReady turns true.
+        /// in place on the UI thread, then IsReady turns true. The tags are loaded first (App does).
         /// </summary>
         public static void Load()
         {
             IsReady = false;
-            if (!TagsViewModel.IsReady)
-            {
-                TagsViewModel.Load();
-            }
-
             Contacts book = new Contacts();
             book.SearchCompleted += (sender, e) =>
             {
@@ -100,11 +95,6 @@ namespace DrateNor.TaggingContacts.ViewModels.Helper
             {
                 string key = PinYinLibrary.GetFirstChar(contact.Contact.DisplayName).ToString().ToUpper();
                 groups[letters.Contains(key) ? key : "ZZ"].Add(contact);
-            }
-
-            foreach (SingleTag tag in TagsViewModel.Tags)
-            {
-                tag.Contacts.Clear();
             }
 
             foreach (ContactTags pair in pairs)

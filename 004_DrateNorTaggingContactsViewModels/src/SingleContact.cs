@@ -4,6 +4,7 @@ namespace DrateNor.TaggingContacts.ViewModels
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.IO;
+    using System.IO.IsolatedStorage;
     using System.Linq;
     using System.Windows;
     using System.Windows.Media;
@@ -273,11 +274,25 @@ namespace DrateNor.TaggingContacts.ViewModels
         }
 
         /// <summary>
-        /// Pins the contact to Start, or updates its tile when it is pinned already.
+        /// Pins the contact to Start, or updates its tile when it is pinned already; the photo,
+        /// when there is one, is stored under "photo" as the tile's background.
         /// </summary>
         public void Pin()
         {
             StandardTileData data = new StandardTileData { Title = this.contact.DisplayName };
+            byte[] picture = ReadPicture(this.contact);
+            if (picture != null)
+            {
+                string path = "photo/" + this.id + ".jpg";
+                using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication())
+                using (IsolatedStorageFileStream file = store.CreateFile(path))
+                {
+                    file.Write(picture, 0, picture.Length);
+                }
+
+                data.BackgroundImage = new Uri("isostore:/" + path, UriKind.Absolute);
+            }
+
             ShellTile tile = this.Tile;
             if (tile == null)
             {

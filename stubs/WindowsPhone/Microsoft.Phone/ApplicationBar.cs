@@ -25,8 +25,6 @@ namespace Microsoft.Phone.Shell
     {
         public event EventHandler Click;
 
-        public Uri IconUri { get; set; }
-
         public string Text { get; set; }
 
         public bool IsEnabled { get; set; } = true;

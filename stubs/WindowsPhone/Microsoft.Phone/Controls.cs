@@ -75,18 +75,10 @@ namespace Microsoft.Phone.Controls
 
         public void GoBack()
         {
-            if (!CanGoBack)
-            {
-                throw new InvalidOperationException("There is no page to go back to.");
-            }
-
             Dispatcher.BeginInvoke(() =>
             {
-                if (backStack.Count > 0)
-                {
-                    KeyValuePair<PhoneApplicationPage, Uri> previous = backStack.Pop();
-                    Show(previous.Key, previous.Value, NavigationMode.Back);
-                }
+                KeyValuePair<PhoneApplicationPage, Uri> previous = backStack.Pop();
+                Show(previous.Key, previous.Value, NavigationMode.Back);
             });
         }
 
@@ -172,11 +164,6 @@ namespace Microsoft.Phone.Controls
 
             set
             {
-                if (value < -1 || value >= Items.Count)
-                {
-                    throw new ArgumentOutOfRangeException("value");
-                }
-
                 if (value != selectedIndex)
                 {
                     selectedIndex = value;
@@ -192,43 +179,14 @@ namespace Microsoft.Phone.Controls
                 SelectedIndex = 0;
             }
         }
-
-        internal override void OnItemsChanged()
-        {
-            if (IsLoaded)
-            {
-                OnLoaded();
-            }
-        }
     }
 
     /// <summary>A list of items or, with IsGroupingEnabled, of groups (each an IEnumerable) under their headers; empty groups are not shown.</summary>
     public class LongListSelector : ItemsControl
     {
-        private bool isGroupingEnabled;
-        private DataTemplate groupHeaderTemplate;
+        public bool IsGroupingEnabled { get; set; }
 
-        public bool IsGroupingEnabled
-        {
-            get { return isGroupingEnabled; }
-
-            set
-            {
-                isGroupingEnabled = value;
-                Rebuild();
-            }
-        }
-
-        public DataTemplate GroupHeaderTemplate
-        {
-            get { return groupHeaderTemplate; }
-
-            set
-            {
-                groupHeaderTemplate = value;
-                Rebuild();
-            }
-        }
+        public DataTemplate GroupHeaderTemplate { get; set; }
 
         internal override UIElement CreateElement(object item)
         {
@@ -245,7 +203,6 @@ namespace Microsoft.Phone.Controls
 
                 ItemTemplate = owner.ItemTemplate;
                 ItemsSource = group as IEnumerable;
-                OnItemsChanged();
             }
 
             internal FrameworkElement Header { get; }

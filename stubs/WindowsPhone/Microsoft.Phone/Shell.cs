@@ -11,6 +11,7 @@ namespace Microsoft.Phone.Shell
 
     public class StandardTileData : ShellTileData
     {
+        public Uri BackgroundImage { get; set; }
     }
 
     public sealed class ShellTile
@@ -32,17 +33,24 @@ namespace Microsoft.Phone.Shell
             }
 
             tiles.Add(new ShellTile { NavigationUri = navigationUri });
-            WindowsPhone.Phone.Record("tile pinned to Start: " + initialData.Title + " -> " + navigationUri);
+            WindowsPhone.Phone.Record("tile pinned to Start: " + Shown(initialData) + " -> " + navigationUri);
         }
 
         public void Update(ShellTileData data)
         {
-            WindowsPhone.Phone.Record("tile updated: " + data.Title + " -> " + NavigationUri);
+            WindowsPhone.Phone.Record("tile updated: " + Shown(data) + " -> " + NavigationUri);
         }
 
         public void Delete()
         {
             tiles.Remove(this);
+        }
+
+        /// <summary>The tile's title, and its background image when it has one.</summary>
+        private static string Shown(ShellTileData data)
+        {
+            Uri background = (data as StandardTileData)?.BackgroundImage;
+            return data.Title + (background == null ? string.Empty : " (background " + background + ")");
         }
 
         private static ShellTile Find(Uri uri)

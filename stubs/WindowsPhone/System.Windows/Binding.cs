@@ -75,11 +75,6 @@ namespace System.Windows.Data
             get { return binding.ElementName != null; }
         }
 
-        internal bool SameTarget(BindingExpression other)
-        {
-            return Property == other.Property && clrProperty == other.clrProperty;
-        }
-
         internal void Refresh()
         {
             Detach();

@@ -180,7 +180,6 @@ namespace System.Windows.Controls
     {
     }
 
-    [ContentProperty("Text")]
     public class TextBlock : FrameworkElement
     {
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(TextBlock), new PropertyMetadata(string.Empty, null));
@@ -239,7 +238,6 @@ namespace System.Windows.Controls.Primitives
     {
         private static readonly List<Popup> open = new List<Popup>();
         private UIElement child;
-        private bool isOpen;
 
         internal static IEnumerable<Popup> Open
         {
@@ -260,11 +258,8 @@ namespace System.Windows.Controls.Primitives
 
         public bool IsOpen
         {
-            get { return isOpen; }
-
             set
             {
-                isOpen = value;
                 open.Remove(this);
                 if (value)
                 {

@@ -34,7 +34,6 @@ namespace System.Windows.Controls
     {
         private readonly List<UIElement> elements = new List<UIElement>();
         private IEnumerable itemsSource;
-        private DataTemplate itemTemplate;
 
         public ItemsControl()
         {
@@ -44,16 +43,7 @@ namespace System.Windows.Controls
 
         public ItemCollection Items { get; }
 
-        public DataTemplate ItemTemplate
-        {
-            get { return itemTemplate; }
-
-            set
-            {
-                itemTemplate = value;
-                Rebuild();
-            }
-        }
+        public DataTemplate ItemTemplate { get; set; }
 
         public IEnumerable ItemsSource
         {
@@ -61,11 +51,6 @@ namespace System.Windows.Controls
 
             set
             {
-                if (itemsSource is INotifyCollectionChanged)
-                {
-                    ((INotifyCollectionChanged)itemsSource).CollectionChanged -= SourceChanged;
-                }
-
                 itemsSource = value;
                 if (value is INotifyCollectionChanged)
                 {
@@ -156,22 +141,12 @@ namespace System.Windows.Controls
             }
             else
             {
-                Rebuild();
+                // Cleared.
+                elements.ForEach(Orphan);
+                elements.Clear();
             }
 
             OnItemsChanged();
-        }
-
-        internal void Rebuild()
-        {
-            elements.ForEach(Orphan);
-            elements.Clear();
-            foreach (object item in Items)
-            {
-                UIElement element = CreateElement(item);
-                elements.Add(element);
-                Adopt(element);
-            }
         }
     }
 
@@ -193,7 +168,7 @@ namespace System.Windows.Controls
 
 namespace System.Windows.Controls.Primitives
 {
-    /// <summary>The selected items of a list; a tap selects (or, with several allowed, toggles) one.</summary>
+    /// <summary>The selected items of a list; a tap selects (or, with several allowed, toggles) one; an item that leaves the list leaves the selection.</summary>
     public class Selector : ItemsControl
     {
         internal readonly List<object> Selected = new List<object>();
@@ -233,6 +208,14 @@ namespace System.Windows.Controls.Primitives
             else
             {
                 Selected.Add(item);
+                Changed();
+            }
+        }
+
+        internal override void OnItemsChanged()
+        {
+            if (Selected.RemoveAll(item => !Items.Contains(item)) > 0)
+            {
                 Changed();
             }
         }

@@ -62,7 +62,7 @@ namespace System.Windows
         private bool hasDataContext;
         private ResourceDictionary resources;
 
-        /// <summary>The names of the XAML whose root this is (a component or a template's content); null elsewhere.</summary>
+        /// <summary>The names of the XAML whose root this is (a component); null elsewhere.</summary>
         internal Dictionary<string, object> NameScope;
 
         /// <summary>True while the element is in the page that is shown.</summary>
@@ -222,13 +222,6 @@ namespace System.Windows
 
         private void AddBinding(BindingExpression expression)
         {
-            BindingExpression old = Bindings.Find(b => b.SameTarget(expression));
-            if (old != null)
-            {
-                old.Detach();
-                Bindings.Remove(old);
-            }
-
             Bindings.Add(expression);
             expression.Refresh();
         }

@@ -1075,7 +1075,7 @@ namespace DrateNor.TaggingContacts.Utilities
             cc = 0x9D96; AddHanZi((char)cc, new string[] { "qiu" });
             cc = 0x9E59; AddHanZi((char)cc, new string[] { "qiu" });
             cc = 0x9F9D; AddHanZi((char)cc, new string[] { "qiu" });
-            cc = 0x0020; AddHanZi((char)cc, new string[] { "qiu" });
+            cc = 0xFFFD; AddHanZi((char)cc, new string[] { "qiu" });
             cc = 0x4FC5; AddHanZi((char)cc, new string[] { "qiu" });
             cc = 0x53B9; AddHanZi((char)cc, new string[] { "qiu" });
             cc = 0x53F4; AddHanZi((char)cc, new string[] { "qiu" });

@@ -1150,7 +1150,7 @@ namespace DrateNor.TaggingContacts.Utilities
                         AddHanZi('\u4B44', new string[] { "shi" });
                         AddHanZi('\u4C04', new string[] { "shi" });
                         AddHanZi('\uFFFD', new string[] { "shi" });
-                        AddHanZi('\u0071', new string[] { "shi" });
+                        AddHanZi('\uFFFD', new string[] { "shi" });
                         AddHanZi('\u2091', new string[] { "shi" });
                         AddHanZi('\u53CE', new string[] { "shou" });
                         AddHanZi('\u57A8', new string[] { "shou" });
@@ -1358,7 +1358,7 @@ namespace DrateNor.TaggingContacts.Utilities
                         AddHanZi('\u9E36', new string[] { "si" });
                         AddHanZi('\u9F36', new string[] { "si", "ti" });
                         AddHanZi('\uFFFD', new string[] { "si" });
-                        AddHanZi('\u00FC', new string[] { "si" });
+                        AddHanZi('\uFFFD', new string[] { "si" });
                         AddHanZi('\uFFFD', new string[] { "si" });
                         AddHanZi('\u4E96', new string[] { "si" });
                         AddHanZi('\u5129', new string[] { "si" });

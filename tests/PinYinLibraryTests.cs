@@ -16,6 +16,7 @@ namespace DrateNor.TaggingContacts.Tests
         [InlineData("张三", 'z')]
         [InlineData("江", 'j')]
         [InlineData("杨", 'y')]
+        [InlineData("蘇", 's')]
         [InlineData("!", '◎')]
         [InlineData("", '◎')]
         public void GetFirstChar_GroupsByFirstCharacter(string text, char expected)

@@ -3,8 +3,8 @@ namespace DrateNor.TaggingContacts.Utilities
     public static partial class PinYinLibrary
     {
            /// <summary>
-           /// Registers the Latin-letter readings for every character in this table whose first
-           /// listed reading starts with "t". The body has no branches or loops, so each AddHanZi
+           /// Registers the Latin-letter readings for the characters in this table, mostly ones whose
+           /// first listed reading starts with "t". The body has no branches or loops, so each AddHanZi
            /// call runs exactly once per call of init_T, in the order written. What happens when a
            /// character is registered a second time is up to AddHanZi, not this method.
            /// </summary>
@@ -22,122 +22,120 @@ namespace DrateNor.TaggingContacts.Utilities
                     // same toneless spelling.
                     AddHanZi('他', "ta");
                     // When a character has several readings, a "t" reading comes first and the
-                    // others follow, as "ta" then "tuo" here. Every call in this method keeps that
+                    // others follow, as "ta" then "tuo" here. Most calls in this method keep that
                     // rule, including ones like '拓' further down whose first reading is "tuo"
                     // rather than "ta".
                     AddHanZi('它', "ta", "tuo");
                     AddHanZi('她', "ta");
                     AddHanZi('塔', "ta");
-                    // From here to the end of the literal characters, each entry gets "ta" as its
-                    // first reading and its own reading second. For example, '藹' gets "ta" and
-                    // then "ai", and '蘭' gets "ta" and then "lan". Anything that takes only the
-                    // first reading will therefore file these characters under "ta".
-                    AddHanZi('藹', "ta", "ai");
-                    AddHanZi('藺', "ta", "lin");
-                    AddHanZi('藼', "ta", "xuan");
-                    AddHanZi('藽', "ta", "chen");
-                    AddHanZi('藾', "ta", "lai");
-                    AddHanZi('蘀', "ta", "tuo");
-                    AddHanZi('蘁', "ta", "e", "wu");
-                    AddHanZi('蘂', "ta", "rui");
-                    AddHanZi('蘃', "ta", "rui");
-                    // A call here carries four readings. The number per call in this method runs
+                    // From here to the end of the literal characters, each entry gets its own
+                    // reading. For example, '藹' gets "ai", and '蘭' gets "lan".
+                    AddHanZi('藹', "ai");
+                    AddHanZi('藺', "lin");
+                    AddHanZi('藼', "xuan");
+                    AddHanZi('藽', "chen");
+                    AddHanZi('藾', "lai");
+                    AddHanZi('蘀', "tuo");
+                    AddHanZi('蘁', "e", "wu");
+                    AddHanZi('蘂', "rui");
+                    AddHanZi('蘃', "rui");
+                    // A call here carries three readings. The number per call in this method runs
                     // from one to four, so AddHanZi must accept a variable count rather than a
                     // fixed pair.
-                    AddHanZi('蘄', "ta", "ji", "qi", "qin");
-                    AddHanZi('蘆', "ta", "lu");
-                    AddHanZi('蘇', "ta", "su");
-                    AddHanZi('蘈', "ta", "tui");
-                    AddHanZi('蘉', "ta", "mang");
-                    AddHanZi('蘊', "ta", "wen", "yun");
-                    AddHanZi('蘋', "ta", "pin", "ping");
-                    AddHanZi('蘌', "ta", "yu");
-                    AddHanZi('蘍', "ta", "xun");
-                    AddHanZi('蘎', "ta", "ji");
-                    AddHanZi('蘏', "ta", "jiong");
-                    AddHanZi('蘐', "ta", "xian", "xuan");
+                    AddHanZi('蘄', "ji", "qi", "qin");
+                    AddHanZi('蘆', "lu");
+                    AddHanZi('蘇', "su");
+                    AddHanZi('蘈', "tui");
+                    AddHanZi('蘉', "mang");
+                    AddHanZi('蘊', "wen", "yun");
+                    AddHanZi('蘋', "pin", "ping");
+                    AddHanZi('蘌', "yu");
+                    AddHanZi('蘍', "xun");
+                    AddHanZi('蘎', "ji");
+                    AddHanZi('蘏', "jiong");
+                    AddHanZi('蘐', "xian", "xuan");
                     // A few characters in this run, such as this one, get only "ta" and no second
                     // reading.
                     AddHanZi('蘒', "ta");
-                    AddHanZi('蘓', "ta", "su");
-                    AddHanZi('蘔', "ta", "jiong");
+                    AddHanZi('蘓', "su");
+                    AddHanZi('蘔', "jiong");
                     AddHanZi('蘕', "ta");
-                    AddHanZi('蘗', "ta", "bo");
-                    AddHanZi('蘘', "ta", "rang");
-                    AddHanZi('蘙', "ta", "yi");
-                    AddHanZi('蘚', "ta", "xian");
-                    AddHanZi('蘛', "ta", "yu");
-                    AddHanZi('蘜', "ta", "ju");
-                    AddHanZi('蘝', "ta", "lian");
-                    AddHanZi('蘞', "ta", "lian", "xian");
-                    AddHanZi('蘟', "ta", "yin");
-                    AddHanZi('蘠', "ta", "qiang");
-                    AddHanZi('蘡', "ta", "ying");
-                    AddHanZi('蘢', "ta", "long");
-                    AddHanZi('蘣', "ta", "tong");
-                    AddHanZi('蘤', "ta", "hua", "wei");
-                    AddHanZi('蘥', "ta", "yue");
-                    AddHanZi('蘦', "ta", "ling");
-                    AddHanZi('蘨', "ta", "yao");
-                    AddHanZi('蘪', "ta", "mi");
-                    AddHanZi('蘫', "ta", "lan");
-                    AddHanZi('蘬', "ta", "kui");
-                    AddHanZi('蘭', "ta", "lan");
-                    AddHanZi('蘮', "ta", "ji");
-                    AddHanZi('蘯', "ta", "dang");
+                    AddHanZi('蘗', "bo");
+                    AddHanZi('蘘', "rang");
+                    AddHanZi('蘙', "yi");
+                    AddHanZi('蘚', "xian");
+                    AddHanZi('蘛', "yu");
+                    AddHanZi('蘜', "ju");
+                    AddHanZi('蘝', "lian");
+                    AddHanZi('蘞', "lian", "xian");
+                    AddHanZi('蘟', "yin");
+                    AddHanZi('蘠', "qiang");
+                    AddHanZi('蘡', "ying");
+                    AddHanZi('蘢', "long");
+                    AddHanZi('蘣', "tong");
+                    AddHanZi('蘤', "hua", "wei");
+                    AddHanZi('蘥', "yue");
+                    AddHanZi('蘦', "ling");
+                    AddHanZi('蘨', "yao");
+                    AddHanZi('蘪', "mi");
+                    AddHanZi('蘫', "lan");
+                    AddHanZi('蘬', "kui");
+                    AddHanZi('蘭', "lan");
+                    AddHanZi('蘮', "ji");
+                    AddHanZi('蘯', "dang");
                     AddHanZi('蘰', "ta");
-                    AddHanZi('蘱', "ta", "lei");
-                    AddHanZi('蘲', "ta", "lei");
-                    AddHanZi('蘳', "ta", "hua");
-                    AddHanZi('蘴', "ta", "feng");
-                    AddHanZi('蘵', "ta", "zhi");
-                    AddHanZi('蘶', "ta", "wei");
-                    AddHanZi('蘷', "ta", "kui");
-                    // The same "ta"-first pattern continues with characters given by numeric code.
+                    AddHanZi('蘱', "lei");
+                    AddHanZi('蘲', "lei");
+                    AddHanZi('蘳', "hua");
+                    AddHanZi('蘴', "feng");
+                    AddHanZi('蘵', "zhi");
+                    AddHanZi('蘶', "wei");
+                    AddHanZi('蘷', "kui");
+                    // The same pattern continues with characters given by numeric code.
                     // Gaps in the sequence, such as 34364 between 34363 and 34365, are codes this
                     // method never passes to AddHanZi, so they get no reading from init_T.
-                    AddHanZi((char)34361, "ta", "huai");
-                    AddHanZi((char)34362, "ta", "li");
-                    AddHanZi((char)34363, "ta", "ji");
-                    AddHanZi((char)34365, "ta", "lei");
-                    AddHanZi((char)34366, "ta", "huai");
-                    AddHanZi((char)34367, "ta", "luo");
-                    AddHanZi((char)34368, "ta", "ji");
-                    AddHanZi((char)34369, "ta", "kui");
-                    AddHanZi((char)34370, "ta", "lu");
-                    AddHanZi((char)34371, "ta", "jian");
+                    AddHanZi((char)34361, "huai");
+                    AddHanZi((char)34362, "li");
+                    AddHanZi((char)34363, "ji");
+                    AddHanZi((char)34365, "lei");
+                    AddHanZi((char)34366, "huai");
+                    AddHanZi((char)34367, "luo");
+                    AddHanZi((char)34368, "ji");
+                    AddHanZi((char)34369, "kui");
+                    AddHanZi((char)34370, "lu");
+                    AddHanZi((char)34371, "jian");
                     AddHanZi((char)34372, "ta");
                     AddHanZi((char)34373, "ta");
-                    AddHanZi((char)34374, "ta", "lei");
-                    AddHanZi((char)34375, "ta", "quan");
-                    AddHanZi((char)34376, "ta", "xiao");
-                    AddHanZi((char)34377, "ta", "yi");
-                    AddHanZi((char)34378, "ta", "luan");
-                    AddHanZi((char)34379, "ta", "men");
-                    AddHanZi((char)34380, "ta", "bie");
-                    // This entry has four readings: "ta" first, then "si", "yi" and "zhai" in
+                    AddHanZi((char)34374, "lei");
+                    AddHanZi((char)34375, "quan");
+                    AddHanZi((char)34376, "xiao");
+                    AddHanZi((char)34377, "yi");
+                    AddHanZi((char)34378, "luan");
+                    AddHanZi((char)34379, "men");
+                    AddHanZi((char)34380, "bie");
+                    // This entry has three readings: "si", "yi" and "zhai" in
                     // alphabetical order.
-                    AddHanZi((char)34386, "ta", "si", "yi", "zhai");
-                    AddHanZi((char)34387, "ta", "xiao");
-                    AddHanZi((char)34389, "ta", "chu");
-                    AddHanZi((char)34390, "ta", "hu");
-                    AddHanZi((char)34391, "ta", "xu");
-                    AddHanZi((char)34392, "ta", "cuo");
-                    AddHanZi((char)34393, "ta", "fu");
-                    AddHanZi((char)34395, "ta", "xu");
-                    AddHanZi((char)34396, "ta", "lu");
-                    AddHanZi((char)34397, "ta", "hu");
-                    AddHanZi((char)34399, "ta", "hao");
-                    AddHanZi((char)34400, "ta", "jiao");
-                    AddHanZi((char)34401, "ta", "ju");
-                    AddHanZi((char)34403, "ta", "bao");
-                    AddHanZi((char)34404, "ta", "yan");
-                    AddHanZi((char)34405, "ta", "zhan");
-                    AddHanZi((char)34406, "ta", "zhan");
-                    AddHanZi((char)34407, "ta", "kui");
-                    AddHanZi((char)34408, "ta", "ban");
-                    AddHanZi((char)34409, "ta", "xi");
-                    AddHanZi((char)34410, "ta", "shu");
+                    AddHanZi((char)34386, "si", "yi", "zhai");
+                    AddHanZi((char)34387, "xiao");
+                    AddHanZi((char)34389, "chu");
+                    AddHanZi((char)34390, "hu");
+                    AddHanZi((char)34391, "xu");
+                    AddHanZi((char)34392, "cuo");
+                    AddHanZi((char)34393, "fu");
+                    AddHanZi((char)34395, "xu");
+                    AddHanZi((char)34396, "lu");
+                    AddHanZi((char)34397, "hu");
+                    AddHanZi((char)34399, "hao");
+                    AddHanZi((char)34400, "jiao");
+                    AddHanZi((char)34401, "ju");
+                    AddHanZi((char)34403, "bao");
+                    AddHanZi((char)34404, "yan");
+                    AddHanZi((char)34405, "zhan");
+                    AddHanZi((char)34406, "zhan");
+                    AddHanZi((char)34407, "kui");
+                    AddHanZi((char)34408, "ban");
+                    AddHanZi((char)34409, "xi");
+                    AddHanZi((char)34410, "shu");
                     // These four entries close the first "ta" group with a single reading each.
                     // The next syllable starts right after.
                     AddHanZi((char)29549, "ta");
@@ -254,7 +252,7 @@ namespace DrateNor.TaggingContacts.Utilities
                     AddHanZi((char)21381, "ting");
                     AddHanZi((char)21548, "ting", "yin");
                     AddHanZi((char)28867, "ting", "jing");
-                    // This run works like the "ta" run above: each character gets "ting" first and
+                    // In this run each character gets "ting" first and
                     // its own reading second, for example "ting" then "diao". The codes climb with
                     // gaps, such as 34414 and 34417, which are never registered.
                     AddHanZi((char)34413, "ting", "diao");
@@ -1216,7 +1214,7 @@ namespace DrateNor.TaggingContacts.Utilities
                     AddHanZi((char)31656, "tuo");
                     AddHanZi((char)36293, "tuo");
                     // A short third pass runs from "ta" to "tuo" once more, one to three entries
-                    // per syllable, to the end of the method. Like the earlier passes, it holds a
+                    // per syllable, to the end of the method. Like most earlier entries, it holds a
                     // "t" reading first, as with 29173's "ta" then "tui".
                     AddHanZi((char)20388, "ta");
                     AddHanZi((char)29173, "ta", "tui");

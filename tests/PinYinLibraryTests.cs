@@ -17,6 +17,7 @@ namespace DrateNor.TaggingContacts.Tests
         [InlineData("江", 'j')]
         [InlineData("杨", 'y')]
         [InlineData("蘇", 's')]
+        [InlineData("盧", 'l')]
         [InlineData("!", '◎')]
         [InlineData("", '◎')]
         public void GetFirstChar_GroupsByFirstCharacter(string text, char expected)

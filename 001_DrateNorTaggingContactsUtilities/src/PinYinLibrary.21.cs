@@ -1345,12 +1345,6 @@ namespace DrateNor.TaggingContacts.Utilities
             AddHanZi((char)38202, "zhong");
             AddHanZi((char)40228, "zhong");
             AddHanZi((char)65533, "zhong");
-            AddHanZi((char)103, "zhong");
-            AddHanZi((char)105, "zhong");
-            AddHanZi((char)130, "zhong");
-            AddHanZi((char)1288, "zhong");
-            AddHanZi((char)1305, "zhong");
-            AddHanZi((char)1342, "zhong");
             AddHanZi((char)20898, "zhong");
             AddHanZi((char)21920, "zhong");
             AddHanZi((char)22618, "zhong");

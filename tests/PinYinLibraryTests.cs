@@ -18,6 +18,7 @@ namespace DrateNor.TaggingContacts.Tests
         [InlineData("杨", 'y')]
         [InlineData("蘇", 's')]
         [InlineData("盧", 'l')]
+        [InlineData("範", 'f')]
         [InlineData("!", '◎')]
         [InlineData("", '◎')]
         public void GetFirstChar_GroupsByFirstCharacter(string text, char expected)

@@ -4,7 +4,7 @@ namespace DrateNor.TaggingContacts.Utilities
 
 		/// <summary>
 		/// Registers every character whose first listed reading begins with g, each paired with all
-		/// of its readings. In every array in this method the first element is a g syllable; any
+		/// of its readings. In most arrays in this method the first element is a g syllable; any
 		/// further readings, including ones under other initials, follow it. Each array holds
 		/// between one and five readings, is never empty and never repeats a syllable.
 		/// </summary>
@@ -63,8 +63,8 @@ namespace DrateNor.TaggingContacts.Utilities
 			AddHanZi('戈', new string[]{"ge"});
 			AddHanZi('鸽', new string[]{"ge"});
 			// Readings after the first are not kept in alphabetical order: "ga" follows "ge" here.
-			// Code that reads these arrays should rely only on the first element being a g
-			// syllable.
+			// Code that reads these arrays should not rely on any order after the first
+			// element.
 			AddHanZi('胳', new string[]{"ge", "ga"});
 			AddHanZi('疙', new string[]{"ge", "yi"});
 			AddHanZi('割', new string[]{"ge"});
@@ -92,110 +92,110 @@ namespace DrateNor.TaggingContacts.Utilities
 			// means a character that needs two UTF-16 code units cannot be entered as one key in
 			// either form.
 			AddHanZi((char)32697, new string[]{"geng", "lang"});
-			AddHanZi((char)31535, new string[]{"geng", "nu"});
-			AddHanZi((char)31536, new string[]{"geng", "fu"});
-			AddHanZi((char)31538, new string[]{"geng", "fan"});
-			// Later readings can also begin with g ("gao", "ge"). The same character can therefore
-			// turn up under more than one g syllable, not just under "geng".
-			AddHanZi((char)31540, new string[]{"geng", "gao", "ge"});
-			AddHanZi((char)31541, new string[]{"geng", "fan"});
-			AddHanZi((char)31542, new string[]{"geng", "shi"});
-			AddHanZi((char)31543, new string[]{"geng", "mao"});
-			// Single-reading entries sit inside the "geng" run as well. A run is grouped by its
-			// first reading, not by how many readings an entry has.
+			AddHanZi((char)31535, new string[]{"nu"});
+			AddHanZi((char)31536, new string[]{"fu"});
+			AddHanZi((char)31538, new string[]{"fan"});
+			// Both readings begin with g ("gao", "ge"). The same character can therefore
+			// turn up under more than one g syllable.
+			AddHanZi((char)31540, new string[]{"gao", "ge"});
+			AddHanZi((char)31541, new string[]{"fan"});
+			AddHanZi((char)31542, new string[]{"shi"});
+			AddHanZi((char)31543, new string[]{"mao"});
+			// Single-reading entries sit inside this run as well. A run is grouped by code
+			// point, not by how many readings an entry has.
 			AddHanZi((char)31545, new string[]{"geng"});
-			AddHanZi((char)31547, new string[]{"geng", "qiong"});
+			AddHanZi((char)31547, new string[]{"qiong"});
 			AddHanZi((char)31549, new string[]{"geng"});
-			AddHanZi((char)31551, new string[]{"geng", "luo"});
-			AddHanZi((char)31552, new string[]{"geng", "gui"});
-			AddHanZi((char)31553, new string[]{"geng", "qu"});
-			AddHanZi((char)31554, new string[]{"geng", "chi"});
-			AddHanZi((char)31555, new string[]{"geng", "yin"});
-			AddHanZi((char)31556, new string[]{"geng", "yao"});
-			AddHanZi((char)31558, new string[]{"geng", "bi"});
-			AddHanZi((char)31560, new string[]{"geng", "gua", "kuo"});
-			AddHanZi((char)31562, new string[]{"geng", "jiao"});
-			AddHanZi((char)31565, new string[]{"geng", "sun"});
-			AddHanZi((char)31566, new string[]{"geng", "ru"});
-			AddHanZi((char)31571, new string[]{"geng", "ji"});
-			AddHanZi((char)31573, new string[]{"geng", "hang", "xing"});
-			AddHanZi((char)31575, new string[]{"geng", "zhong"});
-			AddHanZi((char)31577, new string[]{"geng", "lai"});
-			AddHanZi((char)31580, new string[]{"geng", "dang"});
-			AddHanZi((char)31582, new string[]{"geng", "ce"});
-			AddHanZi((char)31583, new string[]{"geng", "fu"});
-			AddHanZi((char)31585, new string[]{"geng", "tu"});
-			AddHanZi((char)31587, new string[]{"geng", "li"});
-			AddHanZi((char)31588, new string[]{"geng", "lang"});
-			AddHanZi((char)31589, new string[]{"geng", "ju"});
-			AddHanZi((char)31590, new string[]{"geng", "guan"});
-			AddHanZi((char)31591, new string[]{"geng", "jian"});
-			AddHanZi((char)31592, new string[]{"geng", "han"});
-			// Four readings on one key. Array length varies per entry, so code that walks these
+			AddHanZi((char)31551, new string[]{"luo"});
+			AddHanZi((char)31552, new string[]{"gui"});
+			AddHanZi((char)31553, new string[]{"qu"});
+			AddHanZi((char)31554, new string[]{"chi"});
+			AddHanZi((char)31555, new string[]{"yin"});
+			AddHanZi((char)31556, new string[]{"yao"});
+			AddHanZi((char)31558, new string[]{"bi"});
+			AddHanZi((char)31560, new string[]{"gua", "kuo"});
+			AddHanZi((char)31562, new string[]{"jiao"});
+			AddHanZi((char)31565, new string[]{"sun"});
+			AddHanZi((char)31566, new string[]{"ru"});
+			AddHanZi((char)31571, new string[]{"ji"});
+			AddHanZi((char)31573, new string[]{"hang", "xing"});
+			AddHanZi((char)31575, new string[]{"zhong"});
+			AddHanZi((char)31577, new string[]{"lai"});
+			AddHanZi((char)31580, new string[]{"dang"});
+			AddHanZi((char)31582, new string[]{"ce"});
+			AddHanZi((char)31583, new string[]{"fu"});
+			AddHanZi((char)31585, new string[]{"tu"});
+			AddHanZi((char)31587, new string[]{"li"});
+			AddHanZi((char)31588, new string[]{"lang"});
+			AddHanZi((char)31589, new string[]{"ju"});
+			AddHanZi((char)31590, new string[]{"guan"});
+			AddHanZi((char)31591, new string[]{"jian"});
+			AddHanZi((char)31592, new string[]{"han"});
+			// Three readings on one key. Array length varies per entry, so code that walks these
 			// arrays must not assume a fixed count.
-			AddHanZi((char)31593, new string[]{"geng", "dong", "tong", "yong"});
-			AddHanZi((char)31594, new string[]{"geng", "xia"});
-			AddHanZi((char)31595, new string[]{"geng", "zhi"});
-			AddHanZi((char)31596, new string[]{"geng", "cheng"});
-			AddHanZi((char)31597, new string[]{"geng", "suan"});
-			AddHanZi((char)31599, new string[]{"geng", "zhu"});
-			AddHanZi((char)31600, new string[]{"geng", "zuo"});
-			AddHanZi((char)31603, new string[]{"geng", "ting"});
-			AddHanZi((char)31604, new string[]{"geng", "ce", "jia"});
-			AddHanZi((char)31606, new string[]{"geng", "gao"});
-			AddHanZi((char)31608, new string[]{"geng", "gan"});
+			AddHanZi((char)31593, new string[]{"dong", "tong", "yong"});
+			AddHanZi((char)31594, new string[]{"xia"});
+			AddHanZi((char)31595, new string[]{"zhi"});
+			AddHanZi((char)31596, new string[]{"cheng"});
+			AddHanZi((char)31597, new string[]{"suan"});
+			AddHanZi((char)31599, new string[]{"zhu"});
+			AddHanZi((char)31600, new string[]{"zuo"});
+			AddHanZi((char)31603, new string[]{"ting"});
+			AddHanZi((char)31604, new string[]{"ce", "jia"});
+			AddHanZi((char)31606, new string[]{"gao"});
+			AddHanZi((char)31608, new string[]{"gan"});
 			AddHanZi((char)31610, new string[]{"geng"});
-			AddHanZi((char)31612, new string[]{"geng", "yun"});
+			AddHanZi((char)31612, new string[]{"yun"});
 			AddHanZi((char)31613, new string[]{"geng"});
-			AddHanZi((char)31615, new string[]{"geng", "xiao"});
-			AddHanZi((char)31617, new string[]{"geng", "pu"});
-			AddHanZi((char)31618, new string[]{"geng", "lai"});
-			AddHanZi((char)31619, new string[]{"geng", "zou"});
-			AddHanZi((char)31620, new string[]{"geng", "bei", "bi", "pai"});
-			AddHanZi((char)31622, new string[]{"geng", "bi"});
-			AddHanZi((char)31623, new string[]{"geng", "ge"});
-			AddHanZi((char)31624, new string[]{"geng", "chi", "dai", "tai"});
-			AddHanZi((char)31625, new string[]{"geng", "guai"});
-			AddHanZi((char)31626, new string[]{"geng", "yu"});
-			AddHanZi((char)31627, new string[]{"geng", "jian"});
-			AddHanZi((char)31628, new string[]{"geng", "zhao"});
-			AddHanZi((char)31630, new string[]{"geng", "chi"});
-			AddHanZi((char)31631, new string[]{"geng", "zheng"});
-			AddHanZi((char)31633, new string[]{"geng", "jie", "sha"});
-			AddHanZi((char)31634, new string[]{"geng", "zhou"});
-			AddHanZi((char)31635, new string[]{"geng", "lu"});
-			AddHanZi((char)31638, new string[]{"geng", "lin"});
-			AddHanZi((char)31640, new string[]{"geng", "jun"});
-			AddHanZi((char)31641, new string[]{"geng", "fu"});
-			AddHanZi((char)31642, new string[]{"geng", "da", "zha"});
-			AddHanZi((char)31643, new string[]{"geng", "gu"});
-			AddHanZi((char)31646, new string[]{"geng", "quan"});
-			AddHanZi((char)31647, new string[]{"geng", "jun"});
-			AddHanZi((char)31648, new string[]{"geng", "chui"});
-			AddHanZi((char)31651, new string[]{"geng", "ce"});
-			AddHanZi((char)31652, new string[]{"geng", "ju"});
-			AddHanZi((char)31653, new string[]{"geng", "bo"});
+			AddHanZi((char)31615, new string[]{"xiao"});
+			AddHanZi((char)31617, new string[]{"pu"});
+			AddHanZi((char)31618, new string[]{"lai"});
+			AddHanZi((char)31619, new string[]{"zou"});
+			AddHanZi((char)31620, new string[]{"bei", "bi", "pai"});
+			AddHanZi((char)31622, new string[]{"bi"});
+			AddHanZi((char)31623, new string[]{"ge"});
+			AddHanZi((char)31624, new string[]{"chi", "dai", "tai"});
+			AddHanZi((char)31625, new string[]{"guai"});
+			AddHanZi((char)31626, new string[]{"yu"});
+			AddHanZi((char)31627, new string[]{"jian"});
+			AddHanZi((char)31628, new string[]{"zhao"});
+			AddHanZi((char)31630, new string[]{"chi"});
+			AddHanZi((char)31631, new string[]{"zheng"});
+			AddHanZi((char)31633, new string[]{"jie", "sha"});
+			AddHanZi((char)31634, new string[]{"zhou"});
+			AddHanZi((char)31635, new string[]{"lu"});
+			AddHanZi((char)31638, new string[]{"lin"});
+			AddHanZi((char)31640, new string[]{"jun"});
+			AddHanZi((char)31641, new string[]{"fu"});
+			AddHanZi((char)31642, new string[]{"da", "zha"});
+			AddHanZi((char)31643, new string[]{"gu"});
+			AddHanZi((char)31646, new string[]{"quan"});
+			AddHanZi((char)31647, new string[]{"jun"});
+			AddHanZi((char)31648, new string[]{"chui"});
+			AddHanZi((char)31651, new string[]{"ce"});
+			AddHanZi((char)31652, new string[]{"ju"});
+			AddHanZi((char)31653, new string[]{"bo"});
 			AddHanZi((char)31662, new string[]{"geng"});
-			AddHanZi((char)31663, new string[]{"geng", "bian"});
-			AddHanZi((char)31664, new string[]{"geng", "sun"});
-			AddHanZi((char)31666, new string[]{"geng", "xian"});
-			AddHanZi((char)31667, new string[]{"geng", "ping"});
-			AddHanZi((char)31669, new string[]{"geng", "sheng", "xing"});
-			AddHanZi((char)31670, new string[]{"geng", "hu"});
-			AddHanZi((char)31671, new string[]{"geng", "shi"});
-			AddHanZi((char)31673, new string[]{"geng", "yue"});
-			AddHanZi((char)31674, new string[]{"geng", "chun"});
+			AddHanZi((char)31663, new string[]{"bian"});
+			AddHanZi((char)31664, new string[]{"sun"});
+			AddHanZi((char)31666, new string[]{"xian"});
+			AddHanZi((char)31667, new string[]{"ping"});
+			AddHanZi((char)31669, new string[]{"sheng", "xing"});
+			AddHanZi((char)31670, new string[]{"hu"});
+			AddHanZi((char)31671, new string[]{"shi"});
+			AddHanZi((char)31673, new string[]{"yue"});
+			AddHanZi((char)31674, new string[]{"chun"});
 			// Readings use only lowercase a–z, and "lyu" keeps that form with no accented letter.
-			AddHanZi((char)31675, new string[]{"geng", "lyu"});
-			AddHanZi((char)31676, new string[]{"geng", "wu"});
-			AddHanZi((char)31677, new string[]{"geng", "dong"});
-			AddHanZi((char)31678, new string[]{"geng", "qiao", "shuo", "xiao"});
-			AddHanZi((char)31679, new string[]{"geng", "ji"});
-			AddHanZi((char)31680, new string[]{"geng", "jie"});
-			AddHanZi((char)31682, new string[]{"geng", "xing"});
-			AddHanZi((char)31683, new string[]{"geng", "mei"});
-			AddHanZi((char)31684, new string[]{"geng", "fan"});
-			// After the "geng" run, the entries move on syllable by syllable through "gong",
+			AddHanZi((char)31675, new string[]{"lyu"});
+			AddHanZi((char)31676, new string[]{"wu"});
+			AddHanZi((char)31677, new string[]{"dong"});
+			AddHanZi((char)31678, new string[]{"qiao", "shuo", "xiao"});
+			AddHanZi((char)31679, new string[]{"ji"});
+			AddHanZi((char)31680, new string[]{"jie"});
+			AddHanZi((char)31682, new string[]{"xing"});
+			AddHanZi((char)31683, new string[]{"mei"});
+			AddHanZi((char)31684, new string[]{"fan"});
+			// After this run, the entries move on syllable by syllable through "gong",
 			// "gou", "gu", "gua", "guai", "guan", "guang", "gui", "gun" and "guo".
 			AddHanZi((char)22466, new string[]{"geng"});
 			AddHanZi((char)32831, new string[]{"geng"});

@@ -19,6 +19,7 @@ namespace DrateNor.TaggingContacts.Tests
         [InlineData("蘇", 's')]
         [InlineData("盧", 'l')]
         [InlineData("範", 'f')]
+        [InlineData("簡", 'j')]
         [InlineData("!", '◎')]
         [InlineData("", '◎')]
         public void GetFirstChar_GroupsByFirstCharacter(string text, char expected)

@@ -5,7 +5,8 @@ namespace DrateNor.TaggingContacts.Utilities
         /// <summary>
         /// Registers every character whose reading list starts with a syllable from "ha" to "huo".
         /// Each call passes one character key and then one or more toneless readings. The first
-        /// reading is always the syllable of the group the line sits in, and any further readings
+        /// reading is the syllable of the group the line sits in, except in the bamboo and rice
+        /// radical runs of the first "ha" and "hu" groups, and any further readings
         /// follow it in alphabetical order. The method keeps no state of its own, so what it leaves
         /// behind depends entirely on AddHanZi.
         /// </summary>
@@ -16,106 +17,106 @@ namespace DrateNor.TaggingContacts.Utilities
             // this method: once from here, again from the second "ha" group further down, and a
             // third, short time at the end. Within a group the keys are in no code-point order.
             AddHanZi('\u54C8', "ha");
-            AddHanZi('篅', "ha", "chuan", "chui"); // mb
-            AddHanZi('篈', "ha", "feng"); // mb 
-            AddHanZi('築', "ha", "zhu"); // mb 
-            AddHanZi('篊', "ha", "hong"); // mb 
-            AddHanZi('篋', "ha", "qie"); // mb 
-            AddHanZi('篍', "ha", "qiu"); // mb 
-            AddHanZi('篎', "ha", "miao"); // mb 
-            AddHanZi('篏', "ha", "qian"); // mb 
+            AddHanZi('篅', "chuan", "chui"); // mb
+            AddHanZi('篈', "feng"); // mb 
+            AddHanZi('築', "zhu"); // mb 
+            AddHanZi('篊', "hong"); // mb 
+            AddHanZi('篋', "qie"); // mb 
+            AddHanZi('篍', "qiu"); // mb 
+            AddHanZi('篎', "miao"); // mb 
+            AddHanZi('篏', "qian"); // mb 
             AddHanZi('篐', "ha"); // mb 
             AddHanZi('篒', "ha");  //mb
-            AddHanZi('篔', "ha", "yun");    //mb
-            AddHanZi('篕', "ha", "he");     //mb
-            AddHanZi('篖', "ha", "tang");   //mb
-            AddHanZi('篗', "ha", "yue");    //mb
-            AddHanZi('篘', "ha", "chou");   //mb
-            AddHanZi('篛', "ha", "ruo");  //mb
-            AddHanZi('篜', "ha", "zheng");   //mb
-            AddHanZi('篞', "ha", "nie");    //mb
-            AddHanZi('篟', "ha", "qian");   //mb
-            AddHanZi('篠', "ha", "xiao");   //mb
-            AddHanZi('篢', "ha", "gong", "long"); // mb
-            AddHanZi('篣', "ha", "pang", "peng");   // mb
-            AddHanZi('篤', "ha", "du"); // mb
-            AddHanZi('篧', "ha", "zhuo");    //mb
-            AddHanZi('篨', "ha", "chu"); // mb
-            AddHanZi('篩', "ha", "shai", "shi"); // mb
-            AddHanZi('篫', "ha", "zhu"); // mb
-            AddHanZi('篬', "ha", "qiang");  //mb
-            AddHanZi('篭', "ha", "long");   //mb
-            AddHanZi('篯', "ha", "jian");   //mb
-            AddHanZi('篰', "ha", "bu"); //mb
-            AddHanZi('篲', "ha", "hui", "sui");  //mb
-            AddHanZi('篳', "ha", "bi"); //mb
-            AddHanZi('篴', "ha", "di"); //mb
-            AddHanZi('篵', "ha", "cong"); //mb
-            AddHanZi('篶', "ha", "yan");    //mb
-            // Four readings in one call. "ha" leads as the group syllable, then "cen", "sen" and
-            // "zan" follow alphabetically, so the key ends up with four readings, not one.
-            AddHanZi('篸', "ha", "cen", "sen", "zan"); // mb
-            AddHanZi('篹', "ha", "suan", "zhuan", "zuan");  //mb
-            AddHanZi('篺', "ha", "pai");    // mb
-            AddHanZi('篻', "ha", "piao");    //mb
-            AddHanZi('篽', "ha", "yu"); // mb
-            AddHanZi('篿', "ha", "tuan", "zhuan"); // mb
-            AddHanZi('簀', "ha", "ze", "zhai"); // mb
-            AddHanZi('簁', "ha", "xi"); // mb
-            AddHanZi('簂', "ha", "guo"); // mb
-            AddHanZi('簃', "ha", "yi"); // mb
-            AddHanZi('簄', "ha", "hu"); // mb
-            AddHanZi('簅', "ha", "chan");   //mb
-            AddHanZi('簆', "ha", "kou");    //mb
-            AddHanZi('簈', "ha", "ping");   //mb
-            AddHanZi('簉', "ha", "chou", "zao");    //mb
-            AddHanZi('簊', "ha", "ji"); // mb
+            AddHanZi('篔', "yun");    //mb
+            AddHanZi('篕', "he");     //mb
+            AddHanZi('篖', "tang");   //mb
+            AddHanZi('篗', "yue");    //mb
+            AddHanZi('篘', "chou");   //mb
+            AddHanZi('篛', "ruo");  //mb
+            AddHanZi('篜', "zheng");   //mb
+            AddHanZi('篞', "nie");    //mb
+            AddHanZi('篟', "qian");   //mb
+            AddHanZi('篠', "xiao");   //mb
+            AddHanZi('篢', "gong", "long"); // mb
+            AddHanZi('篣', "pang", "peng");   // mb
+            AddHanZi('篤', "du"); // mb
+            AddHanZi('篧', "zhuo");    //mb
+            AddHanZi('篨', "chu"); // mb
+            AddHanZi('篩', "shai", "shi"); // mb
+            AddHanZi('篫', "zhu"); // mb
+            AddHanZi('篬', "qiang");  //mb
+            AddHanZi('篭', "long");   //mb
+            AddHanZi('篯', "jian");   //mb
+            AddHanZi('篰', "bu"); //mb
+            AddHanZi('篲', "hui", "sui");  //mb
+            AddHanZi('篳', "bi"); //mb
+            AddHanZi('篴', "di"); //mb
+            AddHanZi('篵', "cong"); //mb
+            AddHanZi('篶', "yan");    //mb
+            // Three readings in one call. "cen", "sen" and "zan" follow alphabetically, so the
+            // key ends up with three readings, not one.
+            AddHanZi('篸', "cen", "sen", "zan"); // mb
+            AddHanZi('篹', "suan", "zhuan", "zuan");  //mb
+            AddHanZi('篺', "pai");    // mb
+            AddHanZi('篻', "piao");    //mb
+            AddHanZi('篽', "yu"); // mb
+            AddHanZi('篿', "tuan", "zhuan"); // mb
+            AddHanZi('簀', "ze", "zhai"); // mb
+            AddHanZi('簁', "xi"); // mb
+            AddHanZi('簂', "guo"); // mb
+            AddHanZi('簃', "yi"); // mb
+            AddHanZi('簄', "hu"); // mb
+            AddHanZi('簅', "chan");   //mb
+            AddHanZi('簆', "kou");    //mb
+            AddHanZi('簈', "ping");   //mb
+            AddHanZi('簉', "chou", "zao");    //mb
+            AddHanZi('簊', "ji"); // mb
             // The ü vowel is spelled "yu", as in "lyu" here and "nyu" in the "hu" group, so every
             // reading stays in plain ASCII letters. Anything compared against these strings has to
             // use the same spelling for the two to match.
-            AddHanZi('簍', "ha", "ju", "lou", "lyu");    //mb
-            AddHanZi('簎', "ha", "zha"); // mb
-            AddHanZi('簐', "ha", "nian");   //mb
-            AddHanZi('簑', "ha", "suo"); // mb
-            AddHanZi('簒', "ha", "cuan"); // mb
+            AddHanZi('簍', "ju", "lou", "lyu");    //mb
+            AddHanZi('簎', "zha"); // mb
+            AddHanZi('簐', "nian");   //mb
+            AddHanZi('簑', "suo"); // mb
+            AddHanZi('簒', "cuan"); // mb
             AddHanZi('簓', "ha");    //mb
-            AddHanZi('簔', "ha", "suo"); // mb
-            AddHanZi('簕', "ha", "le");  //mb
+            AddHanZi('簔', "suo"); // mb
+            AddHanZi('簕', "le");  //mb
             AddHanZi('\u7C17', "ha");
-            AddHanZi('\u7C18', "ha", "xiao");
-            AddHanZi('\u7C19', "ha", "bo");
-            AddHanZi('\u7C1A', "ha", "mi");
-            AddHanZi('\u7C1B', "ha", "si");
-            AddHanZi('\u7C1C', "ha", "dang");
-            AddHanZi('\u7C1D', "ha", "lao", "liao");
-            AddHanZi('\u7C1E', "ha", "dan");
-            AddHanZi('\u7C20', "ha", "fu");
-            AddHanZi('\u7C21', "ha", "jian");
-            AddHanZi('\u7C22', "ha", "min");
-            AddHanZi('\u7C23', "ha", "kui");
-            AddHanZi('\u7C24', "ha", "dai");
-            AddHanZi('\u7C25', "ha", "jiao", "qiao");
-            AddHanZi('\u7C28', "ha", "sun");
-            AddHanZi('\u7C29', "ha", "lao");
-            AddHanZi('\u7C2B', "ha", "xiao");
-            AddHanZi('\u7C2C', "ha", "du", "lu");
-            AddHanZi('\u7C2D', "ha", "shi");
-            AddHanZi('\u7C2E', "ha", "zan");
+            AddHanZi('\u7C18', "xiao");
+            AddHanZi('\u7C19', "bo");
+            AddHanZi('\u7C1A', "mi");
+            AddHanZi('\u7C1B', "si");
+            AddHanZi('\u7C1C', "dang");
+            AddHanZi('\u7C1D', "lao", "liao");
+            AddHanZi('\u7C1E', "dan");
+            AddHanZi('\u7C20', "fu");
+            AddHanZi('\u7C21', "jian");
+            AddHanZi('\u7C22', "min");
+            AddHanZi('\u7C23', "kui");
+            AddHanZi('\u7C24', "dai");
+            AddHanZi('\u7C25', "jiao", "qiao");
+            AddHanZi('\u7C28', "sun");
+            AddHanZi('\u7C29', "lao");
+            AddHanZi('\u7C2B', "xiao");
+            AddHanZi('\u7C2C', "du", "lu");
+            AddHanZi('\u7C2D', "shi");
+            AddHanZi('\u7C2E', "zan");
             AddHanZi('\u7C2F', "ha");
-            AddHanZi('\u7C30', "ha", "bei", "pai");
+            AddHanZi('\u7C30', "bei", "pai");
             AddHanZi('\u7C31', "ha");
-            AddHanZi('\u7C32', "ha", "pai");
-            AddHanZi('\u7C33', "ha", "gan");
-            AddHanZi('\u7C34', "ha", "ju");
-            AddHanZi('\u7C35', "ha", "du", "lu");
-            AddHanZi('\u7C36', "ha", "lu");
-            AddHanZi('\u7C37', "ha", "yan");
-            AddHanZi('\u7C39', "ha", "dang");
-            AddHanZi('\u7C3A', "ha", "sai");
-            AddHanZi('\u7C3B', "ha", "ke", "zhua");
-            AddHanZi('\u7C3C', "ha", "long");
-            AddHanZi('\u7C3D', "ha", "qian");
-            AddHanZi('\u7C3E', "ha", "lian");
+            AddHanZi('\u7C32', "pai");
+            AddHanZi('\u7C33', "gan");
+            AddHanZi('\u7C34', "ju");
+            AddHanZi('\u7C35', "du", "lu");
+            AddHanZi('\u7C36', "lu");
+            AddHanZi('\u7C37', "yan");
+            AddHanZi('\u7C39', "dang");
+            AddHanZi('\u7C3A', "sai");
+            AddHanZi('\u7C3B', "ke", "zhua");
+            AddHanZi('\u7C3C', "long");
+            AddHanZi('\u7C3D', "qian");
+            AddHanZi('\u7C3E', "lian");
             AddHanZi('\u7C42', "ha");
             // Start of the "hai" group in the first pass. A second reading such as "gai" gives the
             // same key a pronunciation outside the "h" range. Only the first reading decides which
@@ -228,103 +229,103 @@ namespace DrateNor.TaggingContacts.Utilities
             AddHanZi('\u72D0', "hu");
             AddHanZi('\u7CCA', "hu");
             AddHanZi('\u6E56', "hu");
-            AddHanZi('\u7C43', "hu", "lan");
-            AddHanZi('\u7C44', "hu", "kui");
-            AddHanZi('\u7C45', "hu", "yu");
-            AddHanZi('\u7C46', "hu", "yue");
-            AddHanZi('\u7C47', "hu", "hao");
-            AddHanZi('\u7C48', "hu", "zhen");
-            AddHanZi('\u7C49', "hu", "tai");
-            AddHanZi('\u7C4A', "hu", "di", "ti");
-            AddHanZi('\u7C4B', "hu", "mi");
-            AddHanZi('\u7C4C', "hu", "chou", "tao");
+            AddHanZi('\u7C43', "lan");
+            AddHanZi('\u7C44', "kui");
+            AddHanZi('\u7C45', "yu");
+            AddHanZi('\u7C46', "yue");
+            AddHanZi('\u7C47', "hao");
+            AddHanZi('\u7C48', "zhen");
+            AddHanZi('\u7C49', "tai");
+            AddHanZi('\u7C4A', "di", "ti");
+            AddHanZi('\u7C4B', "mi");
+            AddHanZi('\u7C4C', "chou", "tao");
             AddHanZi('\u7C4E', "hu");
             AddHanZi('\u7C4F', "hu");
-            AddHanZi('\u7C50', "hu", "teng");
-            AddHanZi('\u7C51', "hu", "xuan", "zhuan");
-            AddHanZi('\u7C52', "hu", "zhou");
-            AddHanZi('\u7C53', "hu", "fan");
-            AddHanZi('\u7C54', "hu", "shu", "sou");
-            AddHanZi('\u7C55', "hu", "zhou");
+            AddHanZi('\u7C50', "teng");
+            AddHanZi('\u7C51', "xuan", "zhuan");
+            AddHanZi('\u7C52', "zhou");
+            AddHanZi('\u7C53', "fan");
+            AddHanZi('\u7C54', "shu", "sou");
+            AddHanZi('\u7C55', "zhou");
             AddHanZi('\u7C56', "hu");
-            AddHanZi('\u7C57', "hu", "zhuo");
-            AddHanZi('\u7C58', "hu", "teng");
-            AddHanZi('\u7C59', "hu", "lu");
-            AddHanZi('\u7C5A', "hu", "lu");
-            AddHanZi('\u7C5B', "hu", "jian");
-            AddHanZi('\u7C5C', "hu", "tuo");
-            AddHanZi('\u7C5D', "hu", "ying");
-            AddHanZi('\u7C5E', "hu", "yu");
-            AddHanZi('\u7C5F', "hu", "lai");
-            AddHanZi('\u7C60', "hu", "long");
+            AddHanZi('\u7C57', "zhuo");
+            AddHanZi('\u7C58', "teng");
+            AddHanZi('\u7C59', "lu");
+            AddHanZi('\u7C5A', "lu");
+            AddHanZi('\u7C5B', "jian");
+            AddHanZi('\u7C5C', "tuo");
+            AddHanZi('\u7C5D', "ying");
+            AddHanZi('\u7C5E', "yu");
+            AddHanZi('\u7C5F', "lai");
+            AddHanZi('\u7C60', "long");
             AddHanZi('\u7C61', "hu");
-            AddHanZi('\u7C62', "hu", "lian");
-            AddHanZi('\u7C63', "hu", "lan");
-            AddHanZi('\u7C64', "hu", "qian");
-            AddHanZi('\u7C65', "hu", "yue");
-            AddHanZi('\u7C66', "hu", "zhong");
-            AddHanZi('\u7C67', "hu", "ju", "qu");
-            AddHanZi('\u7C68', "hu", "lian");
-            AddHanZi('\u7C69', "hu", "bian");
-            AddHanZi('\u7C6A', "hu", "duan");
-            AddHanZi('\u7C6B', "hu", "zuan");
-            AddHanZi('\u7C6C', "hu", "li");
-            AddHanZi('\u7C6D', "hu", "si");
-            AddHanZi('\u7C6E', "hu", "luo");
-            AddHanZi('\u7C6F', "hu", "ying");
-            AddHanZi('\u7C70', "hu", "yue");
-            AddHanZi('\u7C71', "hu", "zhuo");
-            AddHanZi('\u7C72', "hu", "xu", "yu");
-            AddHanZi('\u7C75', "hu", "fan");
-            AddHanZi('\u7C76', "hu", "shen");
-            AddHanZi('\u7C77', "hu", "zhe");
-            AddHanZi('\u7C78', "hu", "shen");
+            AddHanZi('\u7C62', "lian");
+            AddHanZi('\u7C63', "lan");
+            AddHanZi('\u7C64', "qian");
+            AddHanZi('\u7C65', "yue");
+            AddHanZi('\u7C66', "zhong");
+            AddHanZi('\u7C67', "ju", "qu");
+            AddHanZi('\u7C68', "lian");
+            AddHanZi('\u7C69', "bian");
+            AddHanZi('\u7C6A', "duan");
+            AddHanZi('\u7C6B', "zuan");
+            AddHanZi('\u7C6C', "li");
+            AddHanZi('\u7C6D', "si");
+            AddHanZi('\u7C6E', "luo");
+            AddHanZi('\u7C6F', "ying");
+            AddHanZi('\u7C70', "yue");
+            AddHanZi('\u7C71', "zhuo");
+            AddHanZi('\u7C72', "xu", "yu");
+            AddHanZi('\u7C75', "fan");
+            AddHanZi('\u7C76', "shen");
+            AddHanZi('\u7C77', "zhe");
+            AddHanZi('\u7C78', "shen");
             // "nyu" uses the same "yu" spelling for ü as "lyu" in the "ha" group.
-            AddHanZi('\u7C79', "hu", "nyu");
-            AddHanZi('\u7C7A', "hu", "he", "xie");
-            AddHanZi('\u7C7E', "hu", "ni");
-            AddHanZi('\u7C7F', "hu", "cun");
+            AddHanZi('\u7C79', "nyu");
+            AddHanZi('\u7C7A', "he", "xie");
+            AddHanZi('\u7C7E', "ni");
+            AddHanZi('\u7C7F', "cun");
             AddHanZi('\u7C80', "hu");
-            AddHanZi('\u7C81', "hu", "qian");
+            AddHanZi('\u7C81', "qian");
             AddHanZi('\u7C82', "hu");
-            AddHanZi('\u7C83', "hu", "bi");
-            AddHanZi('\u7C84', "hu", "ban");
-            AddHanZi('\u7C85', "hu", "wu");
-            AddHanZi('\u7C86', "hu", "sha");
-            AddHanZi('\u7C87', "hu", "kang");
-            AddHanZi('\u7C88', "hu", "rou");
-            AddHanZi('\u7C8A', "hu", "bi");
-            AddHanZi('\u7C8B', "hu", "cui");
+            AddHanZi('\u7C83', "bi");
+            AddHanZi('\u7C84', "ban");
+            AddHanZi('\u7C85', "wu");
+            AddHanZi('\u7C86', "sha");
+            AddHanZi('\u7C87', "kang");
+            AddHanZi('\u7C88', "rou");
+            AddHanZi('\u7C8A', "bi");
+            AddHanZi('\u7C8B', "cui");
             AddHanZi('\u7C8C', "hu");
-            AddHanZi('\u7C8D', "hu", "li");
-            AddHanZi('\u7C8E', "hu", "chi");
+            AddHanZi('\u7C8D', "li");
+            AddHanZi('\u7C8E', "chi");
             AddHanZi('\u7C8F', "hu");
             AddHanZi('\u7C90', "hu");
-            AddHanZi('\u7C93', "hu", "gan");
-            AddHanZi('\u7C94', "hu", "ju");
-            AddHanZi('\u7C96', "hu", "mo");
-            AddHanZi('\u7C99', "hu", "zhou");
-            AddHanZi('\u7C9A', "hu", "li");
-            AddHanZi('\u7C9B', "hu", "su");
-            AddHanZi('\u7CA0', "hu", "hong");
-            AddHanZi('\u7CA1', "hu", "tong");
-            AddHanZi('\u7CA3', "hu", "ce", "san");
-            AddHanZi('\u7CA6', "hu", "lin");
-            AddHanZi('\u7CA7', "hu", "zhuang");
-            AddHanZi('\u7CA8', "hu", "bai");
+            AddHanZi('\u7C93', "gan");
+            AddHanZi('\u7C94', "ju");
+            AddHanZi('\u7C96', "mo");
+            AddHanZi('\u7C99', "zhou");
+            AddHanZi('\u7C9A', "li");
+            AddHanZi('\u7C9B', "su");
+            AddHanZi('\u7CA0', "hong");
+            AddHanZi('\u7CA1', "tong");
+            AddHanZi('\u7CA3', "ce", "san");
+            AddHanZi('\u7CA6', "lin");
+            AddHanZi('\u7CA7', "zhuang");
+            AddHanZi('\u7CA8', "bai");
             AddHanZi('\u7CA9', "hu");
             AddHanZi('\u7CAB', "hu");
             AddHanZi('\u7CAC', "hu");
             AddHanZi('\u7CAD', "hu");
-            AddHanZi('\u7CAF', "hu", "xian");
-            AddHanZi('\u7CB0', "hu", "fu");
-            AddHanZi('\u7CB4', "hu", "li");
-            AddHanZi('\u7CB5', "hu", "yue");
-            AddHanZi('\u7CB6', "hu", "lu");
-            AddHanZi('\u7CB7', "hu", "ju");
-            AddHanZi('\u7CB8', "hu", "qi");
-            AddHanZi('\u7CBA', "hu", "bai");
-            AddHanZi('\u7CBB', "hu", "zhang");
+            AddHanZi('\u7CAF', "xian");
+            AddHanZi('\u7CB0', "fu");
+            AddHanZi('\u7CB4', "li");
+            AddHanZi('\u7CB5', "yue");
+            AddHanZi('\u7CB6', "lu");
+            AddHanZi('\u7CB7', "ju");
+            AddHanZi('\u7CB8', "qi");
+            AddHanZi('\u7CBA', "bai");
+            AddHanZi('\u7CBB', "zhang");
             // The escaped "hu" run has ended. The common "hu" characters continue here in no
             // particular code-point order.
             AddHanZi('\u5F27', "hu");

@@ -349,6 +349,12 @@ namespace DrateNor.TaggingContacts.Tests
                 {
                     Assert.StartsWith("tile pinned to Start: 张伟 (background isostore:/" + photo + ")", Phone.Records.Last());
                     Assert.True(store.FileExists(photo));
+
+                    // The contact opened again: its photo updates the tile once, not once per page shown before.
+                    Phone.Back();
+                    int shown = Phone.Records.Count;
+                    TapOn("张伟");
+                    Assert.Single(Phone.Records.Skip(shown), r => r.StartsWith("tile updated: 张伟"));
                     Phone.Start(new App(), tile.NavigationUri.ToString());
                     Assert.Contains(tileUri, PageUri());
                     Assert.Contains("\n张伟\n", Phone.Screen());

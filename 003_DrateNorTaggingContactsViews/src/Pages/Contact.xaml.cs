@@ -33,6 +33,16 @@ namespace DrateNor.TaggingContacts.Views.Pages
             contactVM = ContactsViewModel.FindContact(int.Parse(NavigationContext.QueryString["id"]));
         }
 
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            base.OnNavigatedFrom(e);
+
+            if (contactVM != null)
+            {
+                contactVM.LargePhotoLoaded -= contactVM_LargePhotoLoaded;
+            }
+        }
+
         private void btn_addTag_Click(object sender, EventArgs e)
         {
             NavigationService.Navigate(new Uri("/Views;component/Pages/AddTag.xaml?id=" + contactVM.Id, UriKind.Relative));
@@ -59,6 +69,7 @@ namespace DrateNor.TaggingContacts.Views.Pages
             {
                 // The handler is attached before loading starts so a quickly finished photo load
                 // is not missed.
+                contactVM.LargePhotoLoaded -= contactVM_LargePhotoLoaded;
                 contactVM.LargePhotoLoaded += new EventHandler(contactVM_LargePhotoLoaded);
 
                 DataContext = contactVM;

@@ -27,12 +27,21 @@ namespace Microsoft.Phone.Controls
             OnNavigatedTo(e);
         }
 
+        internal void NavigatedFrom(NavigationEventArgs e)
+        {
+            OnNavigatedFrom(e);
+        }
+
         internal void BackKey(CancelEventArgs e)
         {
             BackKeyPress?.Invoke(this, e);
         }
 
         protected virtual void OnNavigatedTo(NavigationEventArgs e)
+        {
+        }
+
+        protected virtual void OnNavigatedFrom(NavigationEventArgs e)
         {
         }
     }
@@ -114,6 +123,7 @@ namespace Microsoft.Phone.Controls
             if (old != null)
             {
                 ClearFocus();
+                old.NavigatedFrom(new NavigationEventArgs());
                 old.Unload();
                 if (mode == NavigationMode.New)
                 {

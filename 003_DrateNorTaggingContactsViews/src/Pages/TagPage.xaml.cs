@@ -139,10 +139,10 @@ namespace DrateNor.TaggingContacts.Views.Pages
                         // The Action pivot is only built when there is at least one number or
                         // address; with neither, the tag page keeps its single pivot item.
                         PrepareActionPivotItem();
-                        chooser_number.ItemSource = phoneNumberList;
                         if (mobileCount == 0)
                         {
                             bc_sms.Visibility = Visibility.Collapsed;
+                            chooser_number.ItemSource = phoneNumberList;
                         }
                         else
                         {
@@ -158,6 +158,8 @@ namespace DrateNor.TaggingContacts.Views.Pages
                                 bc_sms.Description += "(" + string.Format(Strings.PartOfAll, mobileCount, tagVM.Contacts.Count) + ")";
                             }
                             bc_sms.Value = mobiles.ToString();
+
+                            chooser_number.ItemSource = phoneNumberList;
                         }
 
                         if (emailList.Count == 0)

@@ -309,10 +309,10 @@ namespace DrateNor.TaggingContacts.Views.Pages
                 {
                     sb.AppendFormat("{0}<{1}>;", item.ContactName, item.Value);
                 }
-                EmailComposeTask sct = new EmailComposeTask();
-                sct.To = sb.ToString();
+                EmailComposeTask ect = new EmailComposeTask();
+                ect.To = sb.ToString();
 
-                sct.Show();
+                ect.Show();
             }
 
             SetAppbar();

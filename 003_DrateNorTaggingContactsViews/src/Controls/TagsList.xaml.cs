@@ -49,7 +49,7 @@ namespace DrateNor.TaggingContacts.Views.Controls
             if (AllowTap)
             {
                 TagBlock tagBlock = sender as TagBlock;
-                var tag = (((sender as TagBlock).DataContext) as SingleTag);
+                var tag = tagBlock.DataContext as SingleTag;
                 if (DeleteMode)
                 {
                     // The block's IsDeleted flag and the id list change together, so they always

@@ -16,7 +16,7 @@ namespace DrateNor.TaggingContacts.Tests
     using Xunit;
 
     /// <summary>
-    /// The jobs of design.md, one test each, played on the real App through the phone's screen
+    /// The app's jobs, one test each, played on the real App through the phone's screen
     /// with stubs/contacts.xml as the address book.
     /// </summary>
     public class AppTests

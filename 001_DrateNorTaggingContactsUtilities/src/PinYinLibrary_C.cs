@@ -1099,7 +1099,7 @@ namespace DrateNor.TaggingContacts.Utilities
             AddHanZi('\u343C', "cheng", "zheng");
             AddHanZi('\u4015', "cheng", "zhen");
             AddHanZi('\uFFFD', "cheng", "ci");
-            AddHanZi('\u015F', "cheng", "sheng");
+            AddHanZi('\uFFFD', "cheng", "sheng");
             AddHanZi('\u545E', "chi", "shi");
             AddHanZi('\u54E7', "chi");
             AddHanZi('\u55AB', "chi", "ji");

@@ -3,7 +3,8 @@ namespace DrateNor.TaggingContacts.Utilities
     public static partial class PinYinLibrary
     {
         /// <summary>
-        /// Registers every character that has at least one reading starting with "n". Each call
+        /// Registers the characters whose first reading starts with "n", and one numeric run of
+        /// characters with their own readings, noted below. Each call
         /// hands AddHanZi one char key and a newly allocated string array, so no two keys share an
         /// array and changing one list later cannot alter another. The calls run in order and
         /// nothing here removes repeats: a key passed twice reaches AddHanZi twice, and AddHanZi
@@ -18,9 +19,10 @@ namespace DrateNor.TaggingContacts.Utilities
 int i = 25343;
 AddHanZi((char)i, new string[] {"na"});
 
-// A list may hold several readings. In this method every list opens with a reading that begins
-// with "n", and readings with other initials, when present, come after it. Any entry added here
-// should carry at least one n-initial reading so the method keeps to the n group.
+// A list may hold several readings. Outside the numeric run that follows "ning" below, every list
+// opens with a reading that begins with "n", and readings with other initials, when present, come
+// after it. Any entry added here should carry an n-initial reading first so the method keeps to
+// the n group.
 AddHanZi('哪', new string[] {"na", "ne", "nei"});
 AddHanZi('呐', new string[] {"na", "ne"});
 AddHanZi('钠', new string[] {"na"});
@@ -84,295 +86,295 @@ AddHanZi('柠', new string[] {"ning"});
 AddHanZi('狞', new string[] {"ning"});
 AddHanZi('凝', new string[] {"ning"});
 AddHanZi('宁', new string[] {"ning", "zhu"});
-AddHanZi('臔', new string[] {"ning", "xian"});
+AddHanZi('臔', new string[] {"xian"});
 
 // Each int local is assigned once and read only by the call right after it. Putting the number
 // straight into the cast gives the same key. The suffix on the name carries no meaning beyond its
 // place in the sequence.
 int i_1 = 33237;
-AddHanZi((char)i_1, new string[] {"ning", "biao", "piao"});
+AddHanZi((char)i_1, new string[] {"biao", "piao"});
 
 int i_2 = 33238;
-AddHanZi((char)i_2, new string[] {"ning", "xing"});
+AddHanZi((char)i_2, new string[] {"xing"});
 
 int i_3 = 33239;
-AddHanZi((char)i_3, new string[] {"ning", "kuan"});
+AddHanZi((char)i_3, new string[] {"kuan"});
 
 int i_4 = 33240;
-AddHanZi((char)i_4, new string[] {"ning", "la"});
+AddHanZi((char)i_4, new string[] {"la"});
 
 int i_5 = 33241;
-AddHanZi((char)i_5, new string[] {"ning", "yan"});
+AddHanZi((char)i_5, new string[] {"yan"});
 
 int i_6 = 33242;
-AddHanZi((char)i_6, new string[] {"ning", "lu", "lyu"});
+AddHanZi((char)i_6, new string[] {"lu", "lyu"});
 
 int i_7 = 33243;
-AddHanZi((char)i_7, new string[] {"ning", "huo"});
+AddHanZi((char)i_7, new string[] {"huo"});
 
 int i_8 = 33244;
-AddHanZi((char)i_8, new string[] {"ning", "za", "zan", "zang"});
+AddHanZi((char)i_8, new string[] {"za", "zan", "zang"});
 
 int i_9 = 33245;
-AddHanZi((char)i_9, new string[] {"ning", "luo"});
+AddHanZi((char)i_9, new string[] {"luo"});
 
 int i_10 = 33246;
-AddHanZi((char)i_10, new string[] {"ning", "qu"});
+AddHanZi((char)i_10, new string[] {"qu"});
 
 int i_11 = 33247;
-AddHanZi((char)i_11, new string[] {"ning", "zang"});
+AddHanZi((char)i_11, new string[] {"zang"});
 
 int i_12 = 33248;
-AddHanZi((char)i_12, new string[] {"ning", "luan"});
+AddHanZi((char)i_12, new string[] {"luan"});
 
 int i_13 = 33249;
-AddHanZi((char)i_13, new string[] {"ning", "ni"});
+AddHanZi((char)i_13, new string[] {"ni"});
 
 int i_14 = 33250;
-AddHanZi((char)i_14, new string[] {"ning", "za", "zan", "zang"});
+AddHanZi((char)i_14, new string[] {"za", "zan", "zang"});
 
 int i_15 = 33252;
-AddHanZi((char)i_15, new string[] {"ning", "qian"});
+AddHanZi((char)i_15, new string[] {"qian"});
 
 int i_16 = 33253;
-AddHanZi((char)i_16, new string[] {"ning", "wo"});
+AddHanZi((char)i_16, new string[] {"wo"});
 
 int i_17 = 33254;
-AddHanZi((char)i_17, new string[] {"ning", "guang"});
+AddHanZi((char)i_17, new string[] {"guang"});
 
 int i_18 = 33256;
-AddHanZi((char)i_18, new string[] {"ning", "lin"});
+AddHanZi((char)i_18, new string[] {"lin"});
 
 int i_19 = 33257;
-AddHanZi((char)i_19, new string[] {"ning", "guang"});
+AddHanZi((char)i_19, new string[] {"guang"});
 
 int i_20 = 33259;
-AddHanZi((char)i_20, new string[] {"ning", "jiao"});
+AddHanZi((char)i_20, new string[] {"jiao"});
 
 int i_21 = 33262;
-AddHanZi((char)i_21, new string[] {"ning", "ji"});
+AddHanZi((char)i_21, new string[] {"ji"});
 
 int i_22 = 33263;
-AddHanZi((char)i_22, new string[] {"ning", "gao"});
+AddHanZi((char)i_22, new string[] {"gao"});
 
 int i_23 = 33264;
-AddHanZi((char)i_23, new string[] {"ning", "chou"});
+AddHanZi((char)i_23, new string[] {"chou"});
 
 int i_24 = 33265;
-AddHanZi((char)i_24, new string[] {"ning", "mian"});
+AddHanZi((char)i_24, new string[] {"mian"});
 
 int i_25 = 33266;
-AddHanZi((char)i_25, new string[] {"ning", "nie"});
+AddHanZi((char)i_25, new string[] {"nie"});
 
 int i_26 = 33269;
-AddHanZi((char)i_26, new string[] {"ning", "ge"});
+AddHanZi((char)i_26, new string[] {"ge"});
 
 int i_27 = 33270;
-AddHanZi((char)i_27, new string[] {"ning", "jian", "zun"});
+AddHanZi((char)i_27, new string[] {"jian", "zun"});
 
 int i_28 = 33271;
-AddHanZi((char)i_28, new string[] {"ning", "die"});
+AddHanZi((char)i_28, new string[] {"die"});
 
 int i_29 = 33272;
-AddHanZi((char)i_29, new string[] {"ning", "zhi"});
+AddHanZi((char)i_29, new string[] {"zhi"});
 
 int i_30 = 33273;
-AddHanZi((char)i_30, new string[] {"ning", "xiu"});
+AddHanZi((char)i_30, new string[] {"xiu"});
 
 int i_31 = 33274;
-AddHanZi((char)i_31, new string[] {"ning", "tai", "yi"});
+AddHanZi((char)i_31, new string[] {"tai", "yi"});
 
 int i_32 = 33277;
-AddHanZi((char)i_32, new string[] {"ning", "xian"});
+AddHanZi((char)i_32, new string[] {"xian"});
 
 int i_33 = 33279;
-AddHanZi((char)i_33, new string[] {"ning", "cha"});
+AddHanZi((char)i_33, new string[] {"cha"});
 
 int i_34 = 33283;
-AddHanZi((char)i_34, new string[] {"ning", "qiao", "que", "tuo", "xi"});
+AddHanZi((char)i_34, new string[] {"xi", "qiao", "que", "tuo"});
 
 int i_35 = 33287;
-AddHanZi((char)i_35, new string[] {"ning", "yu"});
+AddHanZi((char)i_35, new string[] {"yu"});
 
 int i_36 = 33288;
-AddHanZi((char)i_36, new string[] {"ning", "xing"});
+AddHanZi((char)i_36, new string[] {"xing"});
 
 int i_37 = 33289;
-AddHanZi((char)i_37, new string[] {"ning", "ju"});
+AddHanZi((char)i_37, new string[] {"ju"});
 
 int i_38 = 33290;
-AddHanZi((char)i_38, new string[] {"ning", "jiu"});
+AddHanZi((char)i_38, new string[] {"jiu"});
 
 int i_39 = 33291;
-AddHanZi((char)i_39, new string[] {"ning", "wen", "xin"});
+AddHanZi((char)i_39, new string[] {"xin", "wen"});
 
 int i_40 = 33294;
-AddHanZi((char)i_40, new string[] {"ning"});
+AddHanZi((char)i_40, new string[] {"she"});
 
 int i_41 = 33295;
-AddHanZi((char)i_41, new string[] {"ning", "jiu"});
+AddHanZi((char)i_41, new string[] {"jiu"});
 
 int i_42 = 33297;
-AddHanZi((char)i_42, new string[] {"ning", "tan"});
+AddHanZi((char)i_42, new string[] {"tan"});
 
 int i_43 = 33299;
-AddHanZi((char)i_43, new string[] {"ning", "shi"});
+AddHanZi((char)i_43, new string[] {"shi"});
 
 int i_44 = 33301;
-AddHanZi((char)i_44, new string[] {"ning", "dan", "tan"});
+AddHanZi((char)i_44, new string[] {"tan", "dan"});
 
 int i_45 = 33302;
-AddHanZi((char)i_45, new string[] {"ning", "pu"});
+AddHanZi((char)i_45, new string[] {"pu"});
 
 int i_46 = 33303;
-AddHanZi((char)i_46, new string[] {"ning", "pu"});
+AddHanZi((char)i_46, new string[] {"pu"});
 
 int i_47 = 33304;
-AddHanZi((char)i_47, new string[] {"ning", "guan"});
+AddHanZi((char)i_47, new string[] {"guan"});
 
 int i_48 = 33305;
-AddHanZi((char)i_48, new string[] {"ning", "hua"});
+AddHanZi((char)i_48, new string[] {"hua"});
 
 int i_49 = 33306;
-AddHanZi((char)i_49, new string[] {"ning", "tan", "tian"});
+AddHanZi((char)i_49, new string[] {"tian", "tan"});
 
 int i_50 = 33309;
-AddHanZi((char)i_50, new string[] {"ning", "xia"});
+AddHanZi((char)i_50, new string[] {"xia"});
 
 int i_51 = 33312;
-AddHanZi((char)i_51, new string[] {"ning", "dao"});
+AddHanZi((char)i_51, new string[] {"dao"});
 
 int i_52 = 33316;
-AddHanZi((char)i_52, new string[] {"ning"});
+AddHanZi((char)i_52, new string[] {"fan"});
 
 int i_53 = 33317;
-AddHanZi((char)i_53, new string[] {"ning", "pa"});
+AddHanZi((char)i_53, new string[] {"pa"});
 
 int i_54 = 33318;
-AddHanZi((char)i_54, new string[] {"ning", "tai"});
+AddHanZi((char)i_54, new string[] {"tai"});
 
 int i_55 = 33319;
-AddHanZi((char)i_55, new string[] {"ning", "fan"});
+AddHanZi((char)i_55, new string[] {"fan"});
 
 int i_56 = 33321;
-AddHanZi((char)i_56, new string[] {"ning", "chuan"});
+AddHanZi((char)i_56, new string[] {"chuan"});
 
 int i_57 = 33326;
-AddHanZi((char)i_57, new string[] {"ning"});
+AddHanZi((char)i_57, new string[] {"lu"});
 
 int i_58 = 33330;
-AddHanZi((char)i_58, new string[] {"ning", "ling"});
+AddHanZi((char)i_58, new string[] {"ling"});
 
 int i_59 = 33338;
-AddHanZi((char)i_59, new string[] {"ning", "jia", "xia"});
+AddHanZi((char)i_59, new string[] {"xia", "jia"});
 
 int i_60 = 33340;
-AddHanZi((char)i_60, new string[] {"ning", "hong"});
+AddHanZi((char)i_60, new string[] {"hong"});
 
 int i_61 = 33341;
-AddHanZi((char)i_61, new string[] {"ning", "pang"});
+AddHanZi((char)i_61, new string[] {"pang"});
 
 int i_62 = 33343;
-AddHanZi((char)i_62, new string[] {"ning"});
+AddHanZi((char)i_62, new string[] {"kua"});
 
 int i_63 = 33344;
-AddHanZi((char)i_63, new string[] {"ning", "fu"});
+AddHanZi((char)i_63, new string[] {"fu"});
 
 int i_64 = 33345;
-AddHanZi((char)i_64, new string[] {"ning", "zao"});
+AddHanZi((char)i_64, new string[] {"zao"});
 
 int i_65 = 33346;
-AddHanZi((char)i_65, new string[] {"ning", "feng"});
+AddHanZi((char)i_65, new string[] {"feng"});
 
 int i_66 = 33347;
-AddHanZi((char)i_66, new string[] {"ning", "li"});
+AddHanZi((char)i_66, new string[] {"li"});
 
 int i_67 = 33349;
-AddHanZi((char)i_67, new string[] {"ning", "yu"});
+AddHanZi((char)i_67, new string[] {"yu"});
 
 int i_68 = 33350;
-AddHanZi((char)i_68, new string[] {"ning", "lang"});
+AddHanZi((char)i_68, new string[] {"lang"});
 
 int i_69 = 33352;
-AddHanZi((char)i_69, new string[] {"ning"});
+AddHanZi((char)i_69, new string[] {"yu"});
 
 int i_70 = 33354;
-AddHanZi((char)i_70, new string[] {"ning", "bo"});
+AddHanZi((char)i_70, new string[] {"bo"});
 
 int i_71 = 33356;
-AddHanZi((char)i_71, new string[] {"ning", "nian"});
+AddHanZi((char)i_71, new string[] {"nian"});
 
 int i_72 = 33357;
-AddHanZi((char)i_72, new string[] {"ning", "ju"});
+AddHanZi((char)i_72, new string[] {"ju"});
 
 int i_73 = 33358;
-AddHanZi((char)i_73, new string[] {"ning", "huang"});
+AddHanZi((char)i_73, new string[] {"huang"});
 
 int i_74 = 33360;
-AddHanZi((char)i_74, new string[] {"ning", "zong"});
+AddHanZi((char)i_74, new string[] {"zong"});
 
 int i_75 = 33361;
-AddHanZi((char)i_75, new string[] {"ning", "bian"});
+AddHanZi((char)i_75, new string[] {"bian"});
 
 int i_76 = 33362;
-AddHanZi((char)i_76, new string[] {"ning", "mao", "mu"});
+AddHanZi((char)i_76, new string[] {"mu", "mao"});
 
 int i_77 = 33363;
-AddHanZi((char)i_77, new string[] {"ning", "die"});
+AddHanZi((char)i_77, new string[] {"die"});
 
 int i_78 = 33364;
-AddHanZi((char)i_78, new string[] {"ning"});
+AddHanZi((char)i_78, new string[] {"dao"});
 
 int i_79 = 33365;
-AddHanZi((char)i_79, new string[] {"ning", "bang"});
+AddHanZi((char)i_79, new string[] {"bang"});
 
 int i_80 = 33366;
-AddHanZi((char)i_80, new string[] {"ning", "cha"});
+AddHanZi((char)i_80, new string[] {"cha"});
 
 int i_81 = 33367;
-AddHanZi((char)i_81, new string[] {"ning", "yi"});
+AddHanZi((char)i_81, new string[] {"yi"});
 
 int i_82 = 33369;
-AddHanZi((char)i_82, new string[] {"ning", "cang"});
+AddHanZi((char)i_82, new string[] {"cang"});
 
 int i_83 = 33371;
-AddHanZi((char)i_83, new string[] {"ning", "lou"});
+AddHanZi((char)i_83, new string[] {"lou"});
 
 int i_84 = 33372;
-AddHanZi((char)i_84, new string[] {"ning", "dai"});
+AddHanZi((char)i_84, new string[] {"dai"});
 
 int i_85 = 33373;
-AddHanZi((char)i_85, new string[] {"ning"});
+AddHanZi((char)i_85, new string[] {"xue"});
 
 int i_86 = 33374;
-AddHanZi((char)i_86, new string[] {"ning", "yao"});
+AddHanZi((char)i_86, new string[] {"yao"});
 
 int i_87 = 33376;
-AddHanZi((char)i_87, new string[] {"ning"});
+AddHanZi((char)i_87, new string[] {"deng"});
 
 int i_88 = 33377;
-AddHanZi((char)i_88, new string[] {"ning", "dang"});
+AddHanZi((char)i_88, new string[] {"dang"});
 
 int i_89 = 33378;
-AddHanZi((char)i_89, new string[] {"ning", "qiang", "tan"});
+AddHanZi((char)i_89, new string[] {"qiang", "tan"});
 
 int i_90 = 33379;
-AddHanZi((char)i_90, new string[] {"ning", "lu"});
+AddHanZi((char)i_90, new string[] {"lu"});
 
 int i_91 = 33380;
-AddHanZi((char)i_91, new string[] {"ning", "yi"});
+AddHanZi((char)i_91, new string[] {"yi"});
 
 int i_92 = 33381;
-AddHanZi((char)i_92, new string[] {"ning", "jie"});
+AddHanZi((char)i_92, new string[] {"jie"});
 
 int i_93 = 33382;
-AddHanZi((char)i_93, new string[] {"ning", "jian"});
+AddHanZi((char)i_93, new string[] {"jian"});
 
 int i_94 = 33383;
-AddHanZi((char)i_94, new string[] {"ning", "huo"});
+AddHanZi((char)i_94, new string[] {"huo"});
 
 int i_95 = 33385;
-AddHanZi((char)i_95, new string[] {"ning", "qi"});
+AddHanZi((char)i_95, new string[] {"qi"});
 
 int i_96 = 25319;
 AddHanZi((char)i_96, new string[] {"ning"});
